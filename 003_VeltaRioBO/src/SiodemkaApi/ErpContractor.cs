@@ -1,0 +1,227 @@
+namespace VeltaRio.BO.SiodemkaApi {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.79.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://app.siodemka.com/mm7ws/type/")]
+    public class ErpContractor {
+        
+        private string ulicaField;
+        
+        private string emailKontaktField;
+        
+        private string imieField;
+        
+        private string numerField;
+        
+        private string nazwiskoField;
+        
+        private string nrDomField;
+        
+        private string nrLokalField;
+        
+        private string kodField;
+        
+        private string nrExtField;
+        
+        private string nameField;
+        
+        private string telKontaktField;
+        
+        private string nipField;
+        
+        private string czyFirmaField;
+        
+        private string kodKrajuField;
+        
+        private string miastoField;
+        
+        private string faxField;
+        
+        private string telefonKomField;
+        
+        private string czyNadawcaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ulica {
+            get {
+                return this.ulicaField;
+            }
+            set {
+                this.ulicaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string emailKontakt {
+            get {
+                return this.emailKontaktField;
+            }
+            set {
+                this.emailKontaktField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string imie {
+            get {
+                return this.imieField;
+            }
+            set {
+                this.imieField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string numer {
+            get {
+                return this.numerField;
+            }
+            set {
+                this.numerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string nazwisko {
+            get {
+                return this.nazwiskoField;
+            }
+            set {
+                this.nazwiskoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string nrDom {
+            get {
+                return this.nrDomField;
+            }
+            set {
+                this.nrDomField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string nrLokal {
+            get {
+                return this.nrLokalField;
+            }
+            set {
+                this.nrLokalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string kod {
+            get {
+                return this.kodField;
+            }
+            set {
+                this.kodField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string nrExt {
+            get {
+                return this.nrExtField;
+            }
+            set {
+                this.nrExtField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string telKontakt {
+            get {
+                return this.telKontaktField;
+            }
+            set {
+                this.telKontaktField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string nip {
+            get {
+                return this.nipField;
+            }
+            set {
+                this.nipField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string czyFirma {
+            get {
+                return this.czyFirmaField;
+            }
+            set {
+                this.czyFirmaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string kodKraju {
+            get {
+                return this.kodKrajuField;
+            }
+            set {
+                this.kodKrajuField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string miasto {
+            get {
+                return this.miastoField;
+            }
+            set {
+                this.miastoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string fax {
+            get {
+                return this.faxField;
+            }
+            set {
+                this.faxField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string telefonKom {
+            get {
+                return this.telefonKomField;
+            }
+            set {
+                this.telefonKomField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string czyNadawca {
+            get {
+                return this.czyNadawcaField;
+            }
+            set {
+                this.czyNadawcaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace VeltaRio.BO.SiodemkaApi {
+    using System;
+    using System.ComponentModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class listNadanieCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal listNadanieCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public List Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((List)(this.results[0]));
+            }
+        }
+    }
+}
