@@ -6,6 +6,12 @@ dotnet build VeltaRio.sln -v q -nologo
 export MONO_IOMAP=all
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner" -name nunit3-console.exe | head -n 1)
 out=$(mktemp -d)
+# The SQL Server stand-in on a fresh database made from the shipped script.
+port=14339
+python3 stubs/SqlServer/sqlserver.py $port "$out/test.db" 003_VeltaRioBO/sql/VeltaRio.sql &
+trap 'kill $! 2>/dev/null' EXIT
+until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
+export VELTARIO_TEST_DB="Data Source=127.0.0.1,$port;Initial Catalog=VeltaRio;User ID=sa;Password=sa;"
 set +e
 xvfb-run -a mono "$runner" tests/VeltaRio.Tests/bin/Debug/VeltaRio.Tests.dll --inprocess --noresult --work="$out" | tee "$out/log"
 rc=${PIPESTATUS[0]}

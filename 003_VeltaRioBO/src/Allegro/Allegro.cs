@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Web.Services.Protocols;
 using VeltaRio.BO.AllegroWebApi;
-using VeltaRio.BO.Helpers;
 using VeltaRio.BO.XPO;
 using DevExpress.Data.Filtering;
 using System.Web.Services;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Services.Protocols;
 using VeltaRio.BO.AllegroWebApi;
-using VeltaRio.BO.Helpers;
 using VeltaRio.BO.XPO;
 using DevExpress.Data.Filtering;
 using System.Web.Services;

@@ -1,9 +1,6 @@
-using VeltaRio.BO.Resources;
-using VeltaRio.BO.Globals;
 using DevExpress.Xpo;
 using VeltaRio.BO.XPO.BaseClass;
 using VeltaRio.BO.Object.Statuses;
-using VeltaRio.BO.Object.Actions;
 
 namespace VeltaRio.BO.XPO
 {

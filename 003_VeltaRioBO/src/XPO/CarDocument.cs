@@ -5,7 +5,6 @@ using DevExpress.Data.Filtering;
 using VeltaRio.BO.XPO;
 using VeltaRio.BO.XPO.BaseClass;
 using VeltaRio.BO.Object.Statuses;
-using VeltaRio.BO.Object.Actions;
 using VeltaRio.BO.XPO.ERP;
 
 namespace VeltaRio.BO.XPO

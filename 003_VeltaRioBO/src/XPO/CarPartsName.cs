@@ -3,9 +3,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using VeltaRio.BO.XPO.BaseClass;
-using VeltaRio.BO.Resources;
-using VeltaRio.BO.Globals;
-using VeltaRio.BO.Object.Actions;
 using VeltaRio.BO.Object.Statuses;
 
 namespace VeltaRio.BO.XPO

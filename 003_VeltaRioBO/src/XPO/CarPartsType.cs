@@ -1,5 +1,3 @@
-using VeltaRio.BO.Resources;
-using VeltaRio.BO.Globals;
 using DevExpress.Xpo;
 using VeltaRio.BO.XPO.BaseClass;
 

@@ -91,7 +91,7 @@ namespace VeltaRio.BO.XPO.BaseClass
             // w metodzie dziedziczacej nalezy wykonać base.OnSaving();
             if (AppUserCreate == null)
             {
-                DateCreate = System.DateTime.Now;
+                if (DateCreate == DateTime.MinValue) DateCreate = System.DateTime.Now;
                 AppUserCreate = GetUserId(WorkUserId);
                 if (string.IsNullOrEmpty(State)) State = StatusEnum.ACT.ToString();
             }
