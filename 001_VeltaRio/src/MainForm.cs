@@ -24,7 +24,7 @@ namespace VeltaRio
     {
         /// <summary>
         /// Login runs inside the constructor, so the login dialog appears before the main window is
-        /// shown. Cancelling it calls Application.Exit. Configuration is loaded before the designer
+        /// shown. Cancelling it ends the program. Configuration is loaded before the designer
         /// code runs.
         /// </summary>
         public MainForm()
@@ -39,6 +39,8 @@ namespace VeltaRio
         private void InitDataBase()
         {
             LocalConfig.LoadConfig();
+            Start.ConnectionString = LocalConfig.Config.ConnectionString;
+            Start.InitDatabase();
             
             // The handler is attached once for the whole process. Every later skin change,
             // including the ones made in OnLoad and InitLoginForm, passes through
@@ -69,9 +71,9 @@ namespace VeltaRio
 
         protected override void OnLoad(EventArgs e)
         {
-            // This runs after InitLoginForm has set a fixed skin, so the logged-in user's stored
-            // skin replaces it here. If the stored skin cannot be applied, the skin set at login
-            // stays.
+            // This runs after InitLoginForm has set the user's stored skin (or a fixed one for a
+            // user without one), so the stored skin is applied again here. If the stored skin
+            // cannot be applied, the skin set at login stays.
             try
             {
                 UserLookAndFeel.Default.SetSkinStyle(Start.XPOLoginUser.Skin);
@@ -103,14 +105,14 @@ namespace VeltaRio
                     // These steps need Start.XPOLoginUser, which is only read after the dialog
                     // returned OK.
                     barLoginText.Caption = String.Format("Zalogowany: {0}", Start.XPOLoginUser.Name);
-                    UserLookAndFeel.Default.SetSkinStyle("Visual Studio 2013 Light");
+                    UserLookAndFeel.Default.SetSkinStyle(Start.XPOLoginUser.Skin ?? "Visual Studio 2013 Light");
                     TabberBaseForm.LoginUserId = Start.XPOLoginUser.Id.ToString();
                     SetPermission();
                     // Any MDI children already open are closed, so no window stays open from
                     // before the permissions were set.
                     foreach (Form f in MdiChildren) f.Close();
                 }
-                else Application.Exit();
+                else Environment.Exit(0);
 
                 Visible = true;
             }

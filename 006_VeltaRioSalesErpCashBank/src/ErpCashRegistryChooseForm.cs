@@ -12,9 +12,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 
 using VeltaRio.BO.XPO.BaseClass;
-using VeltaRio.BO.XPO.Security;
 using VeltaRio.BO.XPO.ERP;
-using VeltaRio.BO.Security;
 using VeltaRio.GUI.Errors;
 
 namespace VeltaRio.Sales.ErpCashBank

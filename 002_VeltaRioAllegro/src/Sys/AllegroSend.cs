@@ -13,7 +13,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using VeltaRio.Modules;
 using VeltaRio.GUI.Ftp;
-using VeltaRio.BO.XPO.Sprzedaz;
 using NLog;
 
 namespace VeltaRio.Allegro.Sys
@@ -46,9 +45,9 @@ namespace VeltaRio.Allegro.Sys
                 // first.
                 var AukcjeDoWyslania =
                     from o in (new XPQuery<AllAuction>(Session.DefaultSession))
-                    where (o.State == AllAuction.EnumStatus.Waiting.ToString() ||
-                           o.State == AllAuction.EnumStatus.Edited.ToString() ||
-                           o.State == AllAuction.EnumStatus.ChangePrice.ToString()) && o.ErrMessage == null
+                    where (o.State == AllAuction.EnumStatus.NEW.ToString() ||
+                           o.State == AllAuction.EnumStatus.EDIT.ToString() ||
+                           o.State == AllAuction.EnumStatus.PRICE.ToString()) && o.ErrMessage == null
                     orderby o.DateCreate descending
                     select o;
 
@@ -72,7 +71,7 @@ namespace VeltaRio.Allegro.Sys
                     {
                         // New auctions and edits both upload photos before the listing is sent;
                         // the listing's picture links point at the uploaded files.
-                        if (Aukcja.State == AllAuction.EnumStatus.Waiting.ToString())
+                        if (Aukcja.State == AllAuction.EnumStatus.NEW.ToString())
                         {
                             SendToFtp(Aukcja, czesc);
                             SendToAllegro(Aukcja, czesc, false);
@@ -82,7 +81,7 @@ namespace VeltaRio.Allegro.Sys
                             AllAuction.SysAuctionSend(Aukcja.Id, allegroApi.AuctionNumber.ToString());
                             logger.Debug("Zakończono proces wystawiania. IdAukcja: " + a.Id);
                         }
-                        else if (Aukcja.State == AllAuction.EnumStatus.Edited.ToString())
+                        else if (Aukcja.State == AllAuction.EnumStatus.EDIT.ToString())
                         {
                             SendToFtp(Aukcja, czesc);
                             SendToAllegro(Aukcja, czesc, true);
@@ -90,7 +89,7 @@ namespace VeltaRio.Allegro.Sys
                             AllAuction.SysAuctionEdit(Aukcja.Id);
                             logger.Debug("Zakończono proces edycji. IdAukcja: " + a.Id);
                         }
-                        else if (Aukcja.State == AllAuction.EnumStatus.ChangePrice.ToString())
+                        else if (Aukcja.State == AllAuction.EnumStatus.PRICE.ToString())
                         {
                             // Code is taken as the marketplace auction number and must parse as a
                             // long, otherwise the error is recorded on the auction.

@@ -173,6 +173,12 @@ namespace VeltaRio.BO.Allegro
             return poleZawartoscAukcji;
         }
 
-
+        /// <summary>
+        /// Returns the folder path ending with a backslash.
+        /// </summary>
+        public static string AddFolderEndSign(string path)
+        {
+            return path.EndsWith("\\") ? path : path + "\\";
+        }
     }
 }

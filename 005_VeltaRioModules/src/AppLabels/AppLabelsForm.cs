@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UserDesigner;
 using VeltaRio.BO.XPO;
 using VeltaRio.GUI.Inheritance;
-using VeltaRio.GUI.Core.Localizer;
 
 namespace VeltaRio.Modules.AppLabels
 {

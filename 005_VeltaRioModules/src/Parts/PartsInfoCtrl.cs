@@ -9,6 +9,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using VeltaRio.BO.XPO;
+using VeltaRio.BO.Allegro;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

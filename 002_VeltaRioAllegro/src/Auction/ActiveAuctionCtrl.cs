@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace VeltaRio.Allegro.Auction
+{
+    public class ActiveAuctionCtrl : XtraUserControl
+    {
+        public void LoadInfo(int carPartId)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VeltaRio.Modules.CarDocumentMod
+{
+    partial class CarAddEditForm
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using VeltaRio.GUI.Inheritance;
+
+namespace VeltaRio.Modules.CarDocumentMod
+{
+    public class CarDocumentForm : DxForm
+    {
+        public CarDocumentForm()
+        {
+            Name = "CarDocumentForm";
+            Text = "Zaświadczenia";
+        }
+    }
+}

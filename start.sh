@@ -1,0 +1,27 @@
+#!/usr/bin/env bash
+# Starts the stand-ins (SQL Server on 127.0.0.1:14330) and runs VeltaRio under Mono.
+set -euo pipefail
+cd "$(dirname "$0")"
+data="${VELTARIO_DATA:-$HOME/.veltario}"
+mkdir -p "$data/photos"
+[ -f 001_VeltaRio/bin/Debug/VeltaRio.exe ] || dotnet build VeltaRio.sln -v q -nologo
+python3 stubs/SqlServer/sqlserver.py 14330 "$data/veltario.db" 003_VeltaRioBO/sql/VeltaRio.sql &
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
+until (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; do sleep 0.2; done
+# LocalConfig's file lies under CommonApplicationData, which Mono puts at /usr/share.
+cfg=/usr/share/VeltaRio/config.xml
+if [ ! -f "$cfg" ]; then
+  mkdir -p "$(dirname "$cfg")"
+  cat > "$cfg" <<XML
+<?xml version="1.0" encoding="utf-8"?>
+<LocalConfig>
+  <LocalPrinterName>ZPL</LocalPrinterName>
+  <LocalDirPhoto>$data/photos</LocalDirPhoto>
+  <ServerDirPhoto>$data/photos</ServerDirPhoto>
+  <ConnectionString>Data Source=127.0.0.1,14330;Initial Catalog=VeltaRio;User ID=sa;Password=sa;</ConnectionString>
+</LocalConfig>
+XML
+fi
+export MONO_IOMAP=all
+cd 001_VeltaRio/bin/Debug
+if [ -n "${DISPLAY:-}" ]; then mono VeltaRio.exe; else xvfb-run -a mono VeltaRio.exe; fi
