@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the solution and runs the tests under Mono against the SQL Server stand-in, on Xvfb.
+# Builds the solution and runs the tests (extra arguments go to the NUnit console, e.g. --where "class =~ Start") under Mono against the SQL Server stand-in, on Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build VeltaRio.sln -v q -nologo
@@ -7,13 +7,13 @@ export MONO_IOMAP=all
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner" -name nunit3-console.exe | head -n 1)
 out=$(mktemp -d)
 # The SQL Server stand-in on a fresh database made from the shipped script.
-port=14339
+port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
 python3 stubs/SqlServer/sqlserver.py $port "$out/test.db" 003_VeltaRioBO/sql/VeltaRio.sql &
 trap 'kill $! 2>/dev/null' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
 export VELTARIO_TEST_DB="Data Source=127.0.0.1,$port;Initial Catalog=VeltaRio;User ID=sa;Password=sa;"
 set +e
-xvfb-run -a mono "$runner" tests/VeltaRio.Tests/bin/Debug/VeltaRio.Tests.dll --inprocess --noresult --work="$out" | tee "$out/log"
+xvfb-run -a mono "$runner" tests/VeltaRio.Tests/bin/Debug/VeltaRio.Tests.dll --inprocess --noresult --work="$out" "$@" | tee "$out/log"
 rc=${PIPESTATUS[0]}
 set -e
 line=$(grep -m1 "Test Count:" "$out/log" || true)
