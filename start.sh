@@ -1,11 +1,14 @@
 #!/usr/bin/env bash
-# Starts the stand-ins (SQL Server on 127.0.0.1:14330) and runs VeltaRio under Mono.
+# Starts the stand-ins (SQL Server on 127.0.0.1:14330, the marketplace WebAPI on :8089, the photo FTP server on
+# :2121) and runs VeltaRio under Mono.
 set -euo pipefail
 cd "$(dirname "$0")"
 data="${VELTARIO_DATA:-$HOME/.veltario}"
-mkdir -p "$data/photos"
+mkdir -p "$data/photos" "$data/ftp"
 [ -f 001_VeltaRio/bin/Debug/VeltaRio.exe ] || dotnet build VeltaRio.sln -v q -nologo
 python3 stubs/SqlServer/sqlserver.py 14330 "$data/veltario.db" 003_VeltaRioBO/sql/VeltaRio.sql &
+python3 stubs/AllegroWebApi/allegro.py 8089 "$data/allegro.json" &
+/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$data/ftp" -u veltario -P ftphaslo >/dev/null 2>&1 &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; do sleep 0.2; done
 # LocalConfig's file lies under CommonApplicationData, which Mono puts at /usr/share.

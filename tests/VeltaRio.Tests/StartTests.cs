@@ -81,7 +81,6 @@ namespace VeltaRio.Tests
                     Assert.That(UserLookAndFeel.Default.ActiveSkinName, Is.Not.EqualTo("Office 2013"));
                 using (MainForm main = Start(f => Type(f, "skin", "skin1")))
                 {
-                    main.Show();
                     Assert.That(UserLookAndFeel.Default.ActiveSkinName, Is.EqualTo("Office 2013"));
                     Assert.That(BO.Sql.GetData("SELECT Skin FROM AppUser WHERE Login = 'skin'").Rows[0][0], Is.EqualTo("Office 2013"));
                 }

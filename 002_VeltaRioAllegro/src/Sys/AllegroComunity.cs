@@ -12,7 +12,7 @@ namespace VeltaRio.Allegro.Sys
 
         static public void StartComunication()
         {
-            thread = new Thread(AllegroComunication);
+            thread = new Thread(AllegroComunication) { IsBackground = true };
             thread.Start();
         }
 
@@ -23,7 +23,10 @@ namespace VeltaRio.Allegro.Sys
 
         static private void AllegroComunication()
         {
-            Thread.Sleep(100);
+            // Sends the queue and reads new deals every 10 s; the journal point is kept between passes.
+            for (long point = 0; ; Thread.Sleep(10000))
+                try { new AllegroSend().Send(); point = new AllegroReceiver().Receive(point); }
+                catch (System.Exception ex) { NLog.LogManager.GetCurrentClassLogger().Error(ex); }
         }
     }
 }

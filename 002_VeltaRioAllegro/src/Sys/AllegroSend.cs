@@ -42,9 +42,10 @@ namespace VeltaRio.Allegro.Sys
             {
                 // Only auctions without an error message are picked, so an auction that failed
                 // once stays out of the queue until its error is cleared. Newest auctions go
-                // first.
+                // first. The background thread reads them through a session of its own.
+                Session session = new Session();
                 var AukcjeDoWyslania =
-                    from o in (new XPQuery<AllAuction>(Session.DefaultSession))
+                    from o in (new XPQuery<AllAuction>(session))
                     where (o.State == AllAuction.EnumStatus.NEW.ToString() ||
                            o.State == AllAuction.EnumStatus.EDIT.ToString() ||
                            o.State == AllAuction.EnumStatus.PRICE.ToString()) && o.ErrMessage == null
@@ -63,8 +64,8 @@ namespace VeltaRio.Allegro.Sys
 
                     // Each auction is read again by id and its car part is looked up through the
                     // auction link; every action below uses this copy.
-                    AllAuction Aukcja = Session.DefaultSession.FindObject<AllAuction>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", a.Id));
-                    CarPart czesc = Session.DefaultSession.FindObject<CarPart>(DevExpress.Data.Filtering.CriteriaOperator.Parse("AllAuction.Id=?", Aukcja.Id));
+                    AllAuction Aukcja = session.FindObject<AllAuction>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", a.Id));
+                    CarPart czesc = session.FindObject<CarPart>(DevExpress.Data.Filtering.CriteriaOperator.Parse("AllAuction.Id=?", Aukcja.Id));
 
                     logger.Debug("Tytuł: " + a.Name);
                     try
@@ -221,7 +222,7 @@ namespace VeltaRio.Allegro.Sys
 
                 if (File.Exists(thumbsSource))
                 {
-                    Bitmap bitmap = (Bitmap)Image.FromFile(thumbsSource);
+                    Bitmap bitmap = (Bitmap)Image.FromStream(new MemoryStream(File.ReadAllBytes(thumbsSource)));
                     ImageConverter converter = new ImageConverter();
                     byte[] b = (byte[])converter.ConvertTo(bitmap, typeof(byte[]));
                     return b;

@@ -319,11 +319,11 @@ namespace VeltaRio.BO.XPO.Allegro
              if (!(CheckExistPurchase(auctionNumber)))
              {
                  AllPurchase purchase = new AllPurchase();
-                 // Without a part id the sale cannot be tied to a listing, so it is stored with no
+                 // Without a known part that has a listing the sale cannot be tied to one, so it is stored with no
                  // AllAuction and flagged ERR for clarification instead of being dropped.
-                 if (carPartId != null)
+                 CarPart carPart = carPartId == null ? null : CarPart.GetById(carPartId.Value);
+                 if (carPart != null && carPart.AllAuction != null)
                  {
-                     CarPart carPart = CarPart.GetById(carPartId.Value);
                      // The listing is reloaded by id from the default session rather than taken
                      // from the part's reference, so the purchase holds an object from the same
                      // session it is saved in.

@@ -236,21 +236,21 @@ namespace VeltaRio.BO.XPO.ERP
             }
             else
             {
-                // For an existing record only phone, extension and email are refreshed, and login,
-                // NIP and IsAllegro stay as stored. The comparison is ordinal and case-sensitive,
-                // and the record is saved only when at least one of the three differs.
+                // For an existing record only phone, extension and email are refreshed (a null
+                // extension or email keeps the stored one), and login, NIP and IsAllegro stay as
+                // stored. The record is saved only when at least one of the three changes.
                 Boolean update = false;
                 if (contractor.Phone != phone1)
                 {
                     contractor.Phone = phone1;
                     update = true;
                 }
-                if (contractor.PhoneExt != phone2)
+                if (phone2 != null && contractor.PhoneExt != phone2)
                 {
                     contractor.PhoneExt = phone2;
                     update = true;
                 }
-                if (contractor.Email != email)
+                if (email != null && contractor.Email != email)
                 {
                     contractor.Email = email;
                     update = true;
