@@ -1,13 +1,24 @@
-using VeltaRio.GUI.Inheritance;
+using System.Collections;
+using VeltaRio.BO.XPO;
+using VeltaRio.BO.XPO.BaseClass;
 
 namespace VeltaRio.Modules.CarDictionary
 {
-    public class CarBodyTypeForm : DxForm
+    public partial class CarBodyTypeForm : DictForm
     {
         public CarBodyTypeForm()
         {
-            Name = "CarBodyTypeForm";
-            Text = "Nadwozia";
+            InitializeComponent();
+        }
+
+        protected override IList Rows()
+        {
+            return Active<CarBodyType>();
+        }
+
+        protected override XPBase Edit(XPBase row)
+        {
+            return EditName((CarBodyType)row, "Nadwozie");
         }
     }
 }

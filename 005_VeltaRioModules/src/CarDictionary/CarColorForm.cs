@@ -1,13 +1,24 @@
-using VeltaRio.GUI.Inheritance;
+using System.Collections;
+using VeltaRio.BO.XPO;
+using VeltaRio.BO.XPO.BaseClass;
 
 namespace VeltaRio.Modules.CarDictionary
 {
-    public class CarColorForm : DxForm
+    public partial class CarColorForm : DictForm
     {
         public CarColorForm()
         {
-            Name = "CarColorForm";
-            Text = "Kolory samochodów";
+            InitializeComponent();
+        }
+
+        protected override IList Rows()
+        {
+            return Active<CarColor>();
+        }
+
+        protected override XPBase Edit(XPBase row)
+        {
+            return EditName((CarColor)row, "Kolor samochodu");
         }
     }
 }
