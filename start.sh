@@ -26,5 +26,8 @@ if [ ! -f "$cfg" ]; then
 XML
 fi
 export MONO_IOMAP=all
+# The label printer's stand-in: winspool.drv's raw-printing calls, each job written to a file.
+mkdir -p stubs/Printer/bin && gcc -shared -fPIC -o stubs/Printer/bin/libwinspool.drv.so stubs/Printer/winspool.c
+export LD_LIBRARY_PATH="$PWD/stubs/Printer/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 cd 001_VeltaRio/bin/Debug
 if [ -n "${DISPLAY:-}" ]; then mono VeltaRio.exe; else xvfb-run -a mono VeltaRio.exe; fi

@@ -4,6 +4,9 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build VeltaRio.sln -v q -nologo
 export MONO_IOMAP=all
+# The label printer's stand-in: winspool.drv's raw-printing calls, each job written to a file.
+mkdir -p stubs/Printer/bin && gcc -shared -fPIC -o stubs/Printer/bin/libwinspool.drv.so stubs/Printer/winspool.c
+export LD_LIBRARY_PATH="$PWD/stubs/Printer/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner" -name nunit3-console.exe | head -n 1)
 out=$(mktemp -d)
 # The SQL Server stand-in on a fresh database made from the shipped script.

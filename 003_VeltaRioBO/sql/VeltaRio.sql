@@ -88,3 +88,30 @@ INSERT INTO [AppConfig] ([Name], [Value], [Description], [State], [DateCreate], 
 INSERT INTO [AppUser] ([Name], [Login], [Password], [IsAdmin], [State], [DateCreate], [OptimisticLockField])
   VALUES (N'Administrator', N'admin', N'admin', 1, N'ACT', GETDATE(), 0);
 GO
+-- The part label: a ZPL template whose {Name} fields are LabelPrintObj's properties, chosen by AppConfig Zpl_TemplateId.
+CREATE TABLE [AppLabel] ([Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL, [State] nvarchar(10) NULL,
+  [Code] nvarchar(20) NULL, [AppUserState] int NULL, [DateEdit] datetime NULL, [AppUserCreate] int NULL, [DateCreate] datetime NULL,
+  [LabelCode] nvarchar(max) NULL, [IsZPL] bit NULL, [OptimisticLockField] int NULL, [GCRecord] int NULL);
+INSERT INTO [AppLabel] ([Name], [Code], [State], [IsZPL], [DateCreate], [OptimisticLockField], [LabelCode]) VALUES (N'Etykieta części (ZPL)',
+  N'CZESC_ZPL', N'ACT', 1, GETDATE(), 0, N'^XA^CI28^PW812^LL406
+^FO20,20^A0N,40,40^FD{NazwaCzesci}^FS
+^FO20,70^A0N,28,28^FD{Marka} {Model} {Silnik}^FS
+^FO20,105^A0N,24,24^FD{Opis1}^FS
+^FO20,135^A0N,24,24^FD{Opis2}  Licznik: {Licznik}^FS
+^FO560,20^A0N,28,28^FD{Lokalizacja}^FS
+^FO20,180^BY3^BCN,150,Y,N,N^FD{KodKreskowy}^FS
+^XZ');
+INSERT INTO [AppConfig] ([Name], [Value], [Description], [State], [DateCreate], [OptimisticLockField])
+  SELECT N'Zpl_TemplateId', CAST([Id] AS nvarchar(10)), N'Part label template (AppLabel Id)', N'ACT', GETDATE(), 0 FROM [AppLabel] WHERE [Code] = N'CZESC_ZPL';
+INSERT INTO [AppConfig] ([Name], [Value], [Description], [State], [DateCreate], [OptimisticLockField])
+  VALUES (N'Zpl_IsPrint', N'1', N'Print the label when a part is marked (1/0)', N'ACT', GETDATE(), 0);
+INSERT INTO [AppConfig] ([Name], [Value], [Description], [State], [DateCreate], [OptimisticLockField])
+  VALUES (N'Zpl_PrintLocation', N'1', N'Print the part location on the label (1/0)', N'ACT', GETDATE(), 0);
+GO
+-- The listing template AllAuction.GenerateHTML reads (Id 1): %...% fields are filled from the part, %ZDJECIA% by the photos.
+CREATE TABLE [AllTemplate] ([Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL, [State] nvarchar(10) NULL,
+  [Code] nvarchar(20) NULL, [AppUserState] int NULL, [DateEdit] datetime NULL, [AppUserCreate] int NULL, [DateCreate] datetime NULL,
+  [Html] nvarchar(max) NULL, [OptimisticLockField] int NULL, [GCRecord] int NULL);
+INSERT INTO [AllTemplate] ([Name], [State], [DateCreate], [OptimisticLockField], [Html]) VALUES (N'Szablon podstawowy', N'ACT', GETDATE(), 0,
+  N'<h1>%NAZWA%</h1><p>%MARKA% %MODEL% %SILNIK% (%ROKPRODUKCJI%)</p><p>%OPIS%</p><p>Kod części: %KODKRESKOWY%</p>%ZDJECIA%');
+GO

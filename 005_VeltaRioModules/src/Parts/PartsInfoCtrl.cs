@@ -99,7 +99,7 @@ namespace VeltaRio.Modules.Parts
             //pierwsze informacje o czesci
             teState.Text = c.State;
             teNazwa.Text = c.CarPartsName.Name;
-            teRodzaj.Text = c.CarPartsName.CarPartsType.Name;
+            teRodzaj.Text = c.CarPartsName.CarPartsType != null ? c.CarPartsName.CarPartsType.Name : "";
             teKodKreskowy.Text = c.Code;
             teDataPrzyjecia.EditValue = c.DateCreate;
             teIloscDzwi.Text = c.DoorCount.ToString(CultureInfo.InvariantCulture);
@@ -122,9 +122,7 @@ namespace VeltaRio.Modules.Parts
                 teModel.Text = c.CarEngine.CarModel.Name;
                 teProdukcja.Text = c.CarEngine.CarModel.Production;
                 teSilnik.Text = c.CarEngine.Name;
-                // CarBodyType is read unguarded inside the engine branch, so a part with an engine
-                // but no body type throws here.
-                teNadwozie.Text = c.CarBodyType.Name;
+                teNadwozie.Text = c.CarBodyType != null ? c.CarBodyType.Name : "";
                 tePaliwo.Text = c.CarEngine.Fuel;
                 tePojemnoscL.Text = c.CarEngine.CapacityL.ToString();
                 teMoc.Text = c.CarEngine.kM.ToString();
@@ -225,8 +223,6 @@ namespace VeltaRio.Modules.Parts
                 // DateCreate, not the day the photo was taken.
                 ServerPath = ServerPath + "\\" + fCzesc.DateCreate.ToString("yyyy") + "\\" + fCzesc.DateCreate.ToString("MM") + "\\";
                 var diDir = new DirectoryInfo(ServerPath);
-                // When the month folder is missing the worker returns before SetImage is queued,
-                // so the progress panel stays visible over the grid.
                 if (!diDir.Exists)
                     return;
 
@@ -245,15 +241,16 @@ namespace VeltaRio.Modules.Parts
                     dtImages.Rows.Add(fiZdjecie.FullName, ImageUtilities.LoadThumbImage(fiZdjecie.FullName, gvZdjecia.RowHeight, gvZdjecia.RowHeight));
                     dtImages.AcceptChanges();
                 }
-
-                // DoWork runs off the UI thread, so binding the table and hiding the panel must be
-                // marshalled back with BeginInvoke. Any exception above skips this call as well,
-                // leaving the panel shown.
-                BeginInvoke(new MethodInvoker(SetImage));
             }
             catch(Exception)
             {
                 // ignored
+            }
+            finally
+            {
+                // DoWork runs off the UI thread, so binding the table and hiding the panel are
+                // marshalled back with BeginInvoke, also when the folder is missing or loading failed.
+                BeginInvoke(new MethodInvoker(SetImage));
             }
 
         }
