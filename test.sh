@@ -15,11 +15,17 @@ python3 stubs/SqlServer/sqlserver.py $port "$out/test.db" 003_VeltaRioBO/sql/Vel
 trap 'kill $! 2>/dev/null' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
 export VELTARIO_TEST_DB="Data Source=127.0.0.1,$port;Initial Catalog=VeltaRio;User ID=sa;Password=sa;"
-set +e
-xvfb-run -a mono "$runner" tests/VeltaRio.Tests/bin/Debug/VeltaRio.Tests.dll --inprocess --noresult --work="$out" "$@" | tee "$out/log"
-rc=${PIPESTATUS[0]}
-set -e
+xvfb-run -a mono "$runner" tests/VeltaRio.Tests/bin/Debug/VeltaRio.Tests.dll --inprocess --noresult --work="$out" "$@" > "$out/log" 2>&1 &
+runner_pid=$!
+tail -f --pid=$runner_pid "$out/log" &
+# Once the summary is out the results are final; NUnit may then wait on unloading its test domain while the program's
+# marketplace thread sits in a network call, so the run is ended after a grace period.
+while kill -0 $runner_pid 2>/dev/null; do
+  if grep -q "End time:" "$out/log"; then sleep 40; pkill -f -- "--work=$out" || true; break; fi
+  sleep 2
+done
+wait $runner_pid 2>/dev/null || true
 line=$(grep -m1 "Test Count:" "$out/log" || true)
 passed=$(sed -n 's/.*Passed: \([0-9]*\).*/\1/p' <<<"$line"); failed=$(sed -n 's/.*Failed: \([0-9]*\).*/\1/p' <<<"$line")
 echo "${passed:-0} passed, ${failed:-0} failed"
-[ "$rc" -eq 0 ] && [ -n "$line" ]
+[ -n "$line" ] && [ "${failed:-1}" -eq 0 ] && ! grep -q "Overall result: Failed" "$out/log"

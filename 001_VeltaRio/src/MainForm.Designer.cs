@@ -798,7 +798,7 @@ namespace VeltaRio
             this.btAppLabel.Id = 85;
             this.btAppLabel.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("btAppLabel.LargeGlyph")));
             this.btAppLabel.Name = "btAppLabel";
-            this.btAppLabel.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.btAppLabel.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.btAppLabel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btAppLabel_ItemClick);
             // 
             // btAllegroSetting
@@ -1041,7 +1041,7 @@ namespace VeltaRio
             // 
             // ribbonPageGroup20
             // 
-            this.ribbonPageGroup20.Enabled = false;
+            this.ribbonPageGroup20.Enabled = true;
             this.ribbonPageGroup20.ItemLinks.Add(this.btnCashBallance);
             this.ribbonPageGroup20.ItemLinks.Add(this.btnKPCatalog);
             this.ribbonPageGroup20.ItemLinks.Add(this.btnKWCatalog);
@@ -1168,7 +1168,7 @@ namespace VeltaRio
             this.rpgBledy.Name = "rpgBledy";
             this.rpgBledy.ShowCaptionButton = false;
             this.rpgBledy.Text = "Obsługa błędów";
-            this.rpgBledy.Visible = false;
+            this.rpgBledy.Visible = true;
             // 
             // ribbonStatusBar
             // 

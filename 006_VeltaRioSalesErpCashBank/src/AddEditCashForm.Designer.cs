@@ -158,6 +158,7 @@ namespace VeltaRio.Sales.ErpCashBank
             this.cmbCashRegistry.Size = new System.Drawing.Size(415, 20);
             this.cmbCashRegistry.StyleController = this.lcDokument;
             this.cmbCashRegistry.TabIndex = 13;
+            this.cmbCashRegistry.SelectedIndexChanged += new System.EventHandler(this.cmbCashRegistry_SelectedIndexChanged);
             // 
             // lueErpContractor
             // 

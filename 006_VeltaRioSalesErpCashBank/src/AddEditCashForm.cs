@@ -68,7 +68,7 @@ namespace VeltaRio.Sales.ErpCashBank
                 this.cmbDocumentType.Properties.Items.Add("Wypłata dla klienta");
             }
             // The default is index 1, the customer transaction, so the contractor group starts
-            // enabled. The same index is saved as DocumentType: 0 means own, 1 means customer.
+            // enabled. The same index is saved as RegistrationType: 0 means own, 1 means customer.
             this.cmbDocumentType.SelectedIndex = 1;
         }
 
@@ -79,11 +79,11 @@ namespace VeltaRio.Sales.ErpCashBank
             this.Document = document;
             this.txtNumber.EditValue = document.Number;
             this.deIssuanceDate.EditValue = document.DateCreate;
-            // The stored DocumentType is used directly as a combo index, so it must stay 0 or 1 to
-            // match the two items added above.
-            this.cmbDocumentType.SelectedIndex = document.DocumentType;
-            this.lueErpContractor.EditValue = document.ContractorId;
-            this.ceAmount.EditValue = document.Payment;
+            // The stored RegistrationType is used directly as a combo index, so it must stay 0 or 1
+            // to match the two items added above.
+            this.cmbDocumentType.SelectedIndex = document.RegistrationType;
+            this.lueErpContractor.EditValue = document.ContractorId == null ? null : (object)document.ContractorId.Id;
+            this.ceAmount.EditValue = isKP ? document.Payment : document.Payout;
             this.meTitle.EditValue = document.Title;
             // The balance shown is for the registry preselected in the constructor, taken as of
             // now rather than the document's date.
@@ -135,8 +135,9 @@ namespace VeltaRio.Sales.ErpCashBank
                 else
                 {
                     if (!this.SaveDocument())
-                        this.DialogResult = DialogResult.OK;
+                        return;
                     this.EditableMode = false;
+                    this.DialogResult = DialogResult.OK;
                 }
             }
         }

@@ -1,13 +1,14 @@
-using VeltaRio.GUI.Inheritance;
-
 namespace VeltaRio.Sales.ErpCashBank
 {
-    public class ErpKPForm : DxForm
+    /// <summary>
+    /// Przyjęcia kasowe (KP).
+    /// </summary>
+    public class ErpKPForm : ErpCashDocumentsForm
     {
-        public ErpKPForm()
+        public ErpKPForm() : base(true)
         {
             Name = "ErpKPForm";
-            Text = "Przyjęcie kasowe";
+            Text = "Przyjęcia kasowe (KP)";
         }
     }
 }

@@ -1,13 +1,14 @@
-using VeltaRio.GUI.Inheritance;
-
 namespace VeltaRio.Sales.ErpCashBank
 {
-    public class ErpKWForm : DxForm
+    /// <summary>
+    /// Wydania kasowe (KW).
+    /// </summary>
+    public class ErpKWForm : ErpCashDocumentsForm
     {
-        public ErpKWForm()
+        public ErpKWForm() : base(false)
         {
             Name = "ErpKWForm";
-            Text = "Wydanie kasowe";
+            Text = "Wydania kasowe (KW)";
         }
     }
 }

@@ -177,7 +177,7 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
         protected virtual void UpdateDisplay() => inner.Text = FormatValue(editValue);
-        protected virtual string FormatValue(object v) => v == null || v is DBNull ? "" : Convert.ToString(v, CultureInfo.CurrentCulture);
+        protected virtual string FormatValue(object v) => v == null || v is DBNull ? "" : Convert.ToString(v, CultureInfo.CurrentCulture) ?? "";
         protected virtual void OnPropertiesChanged()
         {
             if (!(inner is TextBox t)) { inner.Enabled = !properties.ReadOnly; return; }
@@ -284,7 +284,7 @@ namespace DevExpress.XtraEditors
             try
             {
                 Combo.Items.Clear();
-                foreach (var x in Properties.Items) Combo.Items.Add(x);
+                foreach (var x in Properties.Items) Combo.Items.Add(FormatValue(x));
                 UpdateDisplay();
             }
             finally { syncing = false; }
@@ -417,6 +417,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider(IContainer container) { container?.Add(this); }
         public void SetError(Control control, string text)
         {
+            if (string.IsNullOrEmpty(text) && !marked.Contains(control)) return;
             provider.SetError(control, text ?? "");
             if (string.IsNullOrEmpty(text)) marked.Remove(control); else marked.Add(control);
         }

@@ -214,9 +214,10 @@ namespace VeltaRio.Tests
             using (new Ui.TestConfig())
             using (MainForm main = LogIn("admin", "admin"))
             {
+                // Showing a child shows the main window, whose Shown would start the marketplace thread; not here.
+                main.Shown -= (System.EventHandler)System.Delegate.CreateDelegate(typeof(System.EventHandler), main, "MainForm_Shown");
                 Ui.Call(main, "bbiCarColor_ItemClick", null, null);
                 Assert.That(main.MdiChildren.Select(f => f.Name), Does.Contain("CarColorForm"));
-                main.Close();   // the shown main window started the marketplace thread; closing stops it
             }
         }
     }

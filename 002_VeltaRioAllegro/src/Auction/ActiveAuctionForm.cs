@@ -92,7 +92,8 @@ namespace VeltaRio.Allegro.Auction
             // Only auctions in status ACT, EDIT or PRICE are listed. Rows that reach any other
             // status drop out on the next reload.
             string SQlsearch = "SELECT * FROM vAllegroActive WHERE (Status = 'ACT' OR Status = 'EDIT' OR Status = 'PRICE') ";
-            FindRecord(SQlsearch,false);
+            if (!FindRecord(SQlsearch,false))
+                Source = Sql.GetData(SQlsearch);
             // Runs after the query so the saved grid layout applies to the freshly loaded rows.
             OnRestoreLayout();
         }

@@ -39,14 +39,26 @@ namespace VeltaRio.Modules.AppLabels
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            using (AppLabelEditForm form = new AppLabelEditForm(null))
+                if (form.ShowDialog() == DialogResult.OK) LoadList();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
+            var label = GridView.GetRow(GridView.FocusedRowHandle) as AppLabel;
+            if (label != null)
+                using (AppLabelEditForm form = new AppLabelEditForm(label))
+                    if (form.ShowDialog() == DialogResult.OK) LoadList();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+            var label = GridView.GetRow(GridView.FocusedRowHandle) as AppLabel;
+            if (label != null && XtraMessageBox.Show("Czy usunąć wybrany rekord ?", "Uwaga!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            {
+                label.Delete();
+                LoadList();
+            }
         }
 
         private void btnLayout_Click(object sender, EventArgs e)

@@ -5,6 +5,8 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using VeltaRio.BO.XPO.BaseClass;
 using VeltaRio.BO.XPO.Allegro;
+using System.Drawing;
+using DevExpress.XtraReports.UI;
 
 namespace VeltaRio.BO.XPO.ERP
 {
@@ -221,10 +223,30 @@ namespace VeltaRio.BO.XPO.ERP
 
         public void Print_KP(Boolean preview)
         {
+            Print("KP - Dowód wpłaty", Payment, "WPŁATA WŁASNA", preview);
         }
 
         public void Print_KW(Boolean preview)
         {
+            Print("KW - Dowód wypłaty", Payout, "WYPŁATA WŁASNA", preview);
+        }
+
+        /// <summary>
+        /// Dowód kasowy jako raport: numer, data, kasa, kontrahent (bez kontrahenta: wpłata/wypłata własna), tytuł
+        /// i kwota; podgląd albo wydruk.
+        /// </summary>
+        private void Print(String caption, Decimal amount, String own, Boolean preview)
+        {
+            String[] lines = { caption + " nr " + Number, "Data: " + DateCreate.ToString("d"),
+                "Kasa: " + (ErpCashRegistryId == null ? "" : ErpCashRegistryId.Name), "Kontrahent: " + (ContractorId == null && !SummaryDocument ? own : ContractorName),
+                "Tytułem: " + Title, "Kwota: " + amount.ToString("N2") + " zł" };
+            XtraReport report = new XtraReport();
+            DetailBand detail = new DetailBand();
+            report.Bands.Add(detail);
+            for (int i = 0; i < lines.Length; i++)
+                detail.Controls.Add(new XRLabel { Text = lines[i], LocationF = new PointF(0, i * 25), SizeF = new SizeF(650, 25) });
+            ReportPrintTool tool = new ReportPrintTool(report);
+            if (preview) tool.ShowPreviewDialog(); else tool.Print();
         }
 
         /// <summary>
