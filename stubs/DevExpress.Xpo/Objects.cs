@@ -22,7 +22,7 @@ namespace DevExpress.Xpo
             if (!session.Loading) { session.RegisterNew(this); AfterConstruction(); }
         }
 
-        public Session Session { get; private set; }
+        [System.ComponentModel.Browsable(false)] public Session Session { get; private set; }
 
         internal ClassInfo Info { get { return ClassInfo.Get(GetType()); } }
         internal object KeyValue { get { return Info.Key.GetValue(this, null); } }
