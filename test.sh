@@ -12,7 +12,8 @@ out=$(mktemp -d)
 # The SQL Server stand-in on a fresh database made from the shipped script.
 port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
 python3 stubs/SqlServer/sqlserver.py $port "$out/test.db" 003_VeltaRioBO/sql/VeltaRio.sql &
-trap 'kill $! 2>/dev/null' EXIT
+sql_pid=$!
+trap 'kill $sql_pid 2>/dev/null' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
 export VELTARIO_TEST_DB="Data Source=127.0.0.1,$port;Initial Catalog=VeltaRio;User ID=sa;Password=sa;"
 xvfb-run -a mono "$runner" tests/VeltaRio.Tests/bin/Debug/VeltaRio.Tests.dll --inprocess --noresult --work="$out" "$@" > "$out/log" 2>&1 &
@@ -21,7 +22,7 @@ tail -f --pid=$runner_pid "$out/log" &
 # Once the summary is out the results are final; NUnit may then wait on unloading its test domain while the program's
 # marketplace thread sits in a network call, so the run is ended after a grace period.
 while kill -0 $runner_pid 2>/dev/null; do
-  if grep -q "End time:" "$out/log"; then sleep 40; pkill -f -- "--work=$out" || true; break; fi
+  if grep -q "End time:" "$out/log"; then sleep 40; pkill -P $runner_pid -f nunit3-console || true; break; fi
   sleep 2
 done
 wait $runner_pid 2>/dev/null || true

@@ -126,7 +126,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         int focused = GridControl.InvalidRowHandle;
-        bool hooked, building;
+        bool hooked, building, rebound;
         public GridView() { Columns.Added += c => c.View = this; Columns.Changed += RebuildColumns; }
         public DxList<GridColumn> Columns { get; } = new DxList<GridColumn>();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
@@ -175,8 +175,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             g.DataSource = null;
             RebuildColumns();
+            rebound = true;   // a new list: its first focused row is announced even under the same handle
             g.DataSource = ds;
             MoveTo(0);
+            rebound = false;
         }
 
         internal void RebuildColumns()
@@ -215,7 +217,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void SetFocused(int h)
         {
-            if (h == focused) return;
+            if (h == focused && !(rebound && IsValid(h))) return;
+            rebound = false;
             int prev = focused;
             focused = h;
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));

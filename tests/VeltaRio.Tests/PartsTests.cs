@@ -209,6 +209,25 @@ namespace VeltaRio.Tests
         }
 
         [Test]
+        public void DetailsOfASecondGroupShowThatGroupsPart()
+        {
+            CarStock car = Vehicle("Rover");
+            CarPartsName first = PartName("Maska"), second = PartName("Klapa");
+            Part(car, first);
+            CarPart other = Part(car, second);
+            using (PartsForm form = Details(first))
+            {
+                Ui.Click(form, "btnBack");
+                Ui.Get<LookUpEdit>(form, "lueNazwyCzesci").EditValue = second.Id;
+                Ui.Click(form, "btnFind");
+                Ui.Click(form, "btnDetails");
+                var info = Ui.Get<PartsInfoCtrl>(form, "partsInfoCtrl");
+                WaitForPhotos(info);
+                Assert.That(Ui.Get<TextEdit>(info, "teKodKreskowy").Text, Is.EqualTo(other.Code));
+            }
+        }
+
+        [Test]
         public void SellingMarksThePartSoldAndTakesItOutOfTheCatalogue()
         {
             CarStock car = Vehicle("Alfa Romeo");

@@ -40,7 +40,7 @@ namespace VeltaRio.Modules.CarDictionary
                 part = part ?? new CarPartsName();
                 part.Name = f.Str(0);
                 part.CarPartsType = type;
-                part.AllName = f.Str(2);
+                part.AllName = f.Str(2).Length == 0 ? null : f.Str(2);
                 part.AllCategory = f.Num(3);
                 part.Save();
                 return part;
