@@ -438,7 +438,7 @@ namespace VeltaRio
             // 
             this.btAbout.Caption = "O Programie";
             this.btAbout.Id = 26;
-            this.btAbout.ImageIndex = 4;
+            this.btAbout.ImageIndex = 3;
             this.btAbout.LargeImageIndex = 3;
             this.btAbout.Name = "btAbout";
             this.btAbout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btAbout_ItemClick);

@@ -169,7 +169,12 @@ namespace VeltaRio
                 // The whole sales group is switched on or off together, not each of its buttons.
                 ribbonPageGroupSales.Enabled = list.ToList().FindIndex(x => x.Code == "PartSell") != -1;
             }
-            catch { }
+            catch
+            {
+                // Permissions that could not be read grant nothing: every restricted screen is disabled.
+                btAppUser.Enabled = btCarDocument.Enabled = btCarStock.Enabled = btDamageStart.Enabled = btDamageStop.Enabled
+                    = btDamageOut.Enabled = bnMarkParts.Enabled = ribbonPageGroupSales.Enabled = false;
+            }
         }
 
         private void btCarDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
