@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using NUnit.Framework;
 using VeltaRio.BO.XPO;
@@ -60,6 +61,24 @@ namespace VeltaRio.Tests
                 form.EditableMode = true;
                 tabs.SelectedTabPage = list;   // no page change while editing
                 Assert.That(tabs.SelectedTabPage, Is.SameAs(details));
+            }
+        }
+
+        [Test]
+        public void TabberRefreshAfterLatest100KeepsTheNewest100()
+        {
+            BO.Sql.GetData("CREATE TABLE TabberRows (Id int, Status nvarchar(10), Data datetime)");
+            BO.Sql.GetData("INSERT INTO TabberRows VALUES " + string.Join(",", Enumerable.Range(1, 101).Select(i => string.Format("({0}, 'ACT', '2024-01-01T00:{1:00}:00')", i, i % 60))));
+            using (var form = new TabberBaseForm { Name = "TabberLatest" })
+            {
+                form.TableName = "TabberRows";
+                form.Show();
+                var dates = Ui.Get<ComboBoxEdit>(form, "cbFindData");
+                dates.SelectedIndex = 4;
+                Assert.That(((System.Data.DataTable)form.GridControlCtrl.DataSource).Rows.Count, Is.EqualTo(101));
+                dates.SelectedIndex = 0;
+                Ui.Click(form, "btnRefresh");
+                Assert.That(((System.Data.DataTable)form.GridControlCtrl.DataSource).Rows.Count, Is.EqualTo(100));
             }
         }
 

@@ -15,6 +15,7 @@ using VeltaRio.BO.XPO;
 using VeltaRio.BO.XPO.Allegro;
 using VeltaRio.BO.XPO.ERP;
 using VeltaRio.GUI.Config;
+using VeltaRio.GUI.Ftp;
 
 namespace VeltaRio.Tests
 {
@@ -134,6 +135,19 @@ namespace VeltaRio.Tests
                 .And.Contain("http://foto.example/" + sent.Miniature));
             foreach (string photo in sent.Pictures.Split(','))
                 Assert.That(File.ReadAllBytes(Path.Combine(ftpDir, photo)), Is.EqualTo(File.ReadAllBytes(Directory.GetFiles(dir, photo, SearchOption.AllDirectories).First())));
+        }
+
+        [Test]
+        public void PhotoGoesToTheFtpPortOfTheSettings()
+        {
+            string photo = Path.Combine(dir, "port.jpg");
+            using (var bmp = new Bitmap(40, 30)) bmp.Save(photo, ImageFormat.Jpeg);
+            var address = new Uri("ftp://" + account.FtpAddress);
+            IFtpClient ftp = new FTPClient();
+            ftp.Settings = new FtpSettings { Host = address.Host, Port = address.Port, Username = "veltario", Password = "ftphaslo", Passive = true, TargetFolder = "",
+                FileList = new System.Collections.Generic.List<FileFtpData> { new FileFtpData { File = photo, FileName = "port.jpg" } } };
+            ftp.SendToFtp();
+            Assert.That(File.ReadAllBytes(Path.Combine(ftpDir, "port.jpg")), Is.EqualTo(File.ReadAllBytes(photo)));
         }
 
         [Test]

@@ -39,7 +39,8 @@ namespace VeltaRio.GUI.Ctrl
             // Sizing happens after BestFit so the popup fits the measured column.
             this.Properties.PopupWidth = w + 4;
 
-            // Repeated Init calls stack this handler.
+            // The handler is taken off first, so repeated Init calls keep a single copy.
+            this.Properties.ButtonClick -= new ButtonPressedEventHandler(this.lookUpEdit_Properties_ButtonClick);
             this.Properties.ButtonClick += new ButtonPressedEventHandler(this.lookUpEdit_Properties_ButtonClick);
         }
 

@@ -42,7 +42,8 @@ namespace VeltaRio.GUI.Ctrl
             // The popup width covers both columns after BestFit, plus 4.
             this.Properties.PopupWidth = w + 4;
 
-            // Each reload after a brand change adds another copy of this handler.
+            // The handler is taken off first, so a reload after a brand change keeps a single copy.
+            this.Properties.ButtonClick -= new ButtonPressedEventHandler(this.Properties_ButtonClick);
             this.Properties.ButtonClick += new ButtonPressedEventHandler(this.Properties_ButtonClick);
         }
 

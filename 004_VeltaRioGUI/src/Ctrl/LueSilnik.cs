@@ -47,7 +47,8 @@ namespace VeltaRio.GUI.Ctrl
             // After BestFit, the popup is as wide as all seven columns together, plus 4.
             this.Properties.PopupWidth = w + 4;
 
-            // Reloading for another model stacks another copy of this handler.
+            // The handler is taken off first, so reloading for another model keeps a single copy.
+            this.Properties.ButtonClick -= new ButtonPressedEventHandler(this.Properties_ButtonClick);
             this.Properties.ButtonClick += new ButtonPressedEventHandler(this.Properties_ButtonClick);
         }
 

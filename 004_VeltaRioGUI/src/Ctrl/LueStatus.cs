@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -40,7 +41,7 @@ namespace VeltaRio.GUI.Ctrl
                 pw += lci.Width;
             Properties.PopupWidth = pw + 2 * 2;
             // An enum with no members makes lis[0] throw.
-            EditValue = lis[0];
+            EditValue = ((KeyValuePair<Enum, string>)lis[0]).Key;
             // ItemIndex is set after EditValue, so the row at index 1 ends up selected; a
             // single-member enum has no such row.
             ItemIndex = 1;

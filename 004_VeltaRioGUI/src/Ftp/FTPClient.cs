@@ -60,6 +60,8 @@ namespace VeltaRio.GUI.Ftp
                     // folder and a slash come before the file name.
                     string ftpPath = string.Format("{0}/{1}{2}", set.Host, (set.TargetFolder == "" ? "" : (set.TargetFolder + "/")), fileName);
                     if (!ftpPath.ToLower().StartsWith("ftp://")) ftpPath = "ftp://" + ftpPath;
+                    // A port written in Host ("127.0.0.1:2121") is kept; otherwise the Port setting is used.
+                    if (new Uri(ftpPath).IsDefaultPort) ftpPath = new UriBuilder(ftpPath) { Port = set.Port }.Uri.AbsoluteUri;
                     FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftpPath);
                     request.UseBinary = true;
                     request.UsePassive = set.Passive;
@@ -85,9 +87,9 @@ namespace VeltaRio.GUI.Ftp
                                     // This counter goes up once per chunk across all files, not
                                     // once per file.
                                     fileListIdx++;
-                                    // Once the counter reaches 100, package is never zero inside
-                                    // this loop, so the progress fields stop updating.
-                                    if ((fileListIdx >= 100 && package == 0) || (fileListIdx < 100))
+                                    // Once the counter reaches 100, only the file's last chunk
+                                    // updates the progress fields.
+                                    if ((fileListIdx >= 100 && packageSent == fileSize) || (fileListIdx < 100))
                                     {
                                         fileFTP.ActualSize = packageSent;
                                         fileFTP.SummaryText = summary;

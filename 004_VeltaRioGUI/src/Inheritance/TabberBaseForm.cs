@@ -359,7 +359,6 @@ namespace VeltaRio.GUI.Inheritance
             if (cbFindData.SelectedIndex == 0)
             {
                 TableName = _tableName;
-                _querySql = select;
             }
             else
             {
@@ -492,8 +491,8 @@ namespace VeltaRio.GUI.Inheritance
         {
             // Focus goes to the hidden read-only box on the criteria page, so the form's F4 and F9
             // keys keep working there.
-            txtFocusFind.Focus();
             ChangeTab(DictTagType.Search);
+            txtFocusFind.Focus();
         }
 
         /// <summary>
