@@ -276,14 +276,14 @@ namespace VeltaRio.Allegro.Auction
                     try
                     {
                         AllAuction.StopAuction(ID);
-                        Wyszukaj();
                         }
                     catch (Exception exception)
                     {
                         MessageBox.Show(exception.ToString());
                     }
-                    Wyszukaj();
                 }
+                // Reloaded once after the loop, so the selected row handles stay on their rows.
+                Wyszukaj();
             }
         }
 

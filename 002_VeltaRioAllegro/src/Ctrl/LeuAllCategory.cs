@@ -55,6 +55,7 @@ namespace VeltaRio.Allegro.Ctrl
                 this.EditValue = category.Count > 0 ? category[0].AllCategoryId : 0;
                 this.Refresh();
             }          
+            frm.Dispose();
             // Runs after the dialog closes, so Click handlers already see the new EditValue.
             base.OnClick(e);
         }

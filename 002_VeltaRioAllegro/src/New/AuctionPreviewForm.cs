@@ -14,8 +14,8 @@ namespace VeltaRio.Allegro.New {
 		#region Fields
 
 		/// <summary>
-		/// This is cached once at load, and every formatting handler issues its execCommand through
-		/// it.
+		/// This is taken when the page has loaded, and every formatting handler issues its execCommand
+		/// through it.
 		/// </summary>
 		private IHTMLDocument2 doc;
 
@@ -58,7 +58,6 @@ namespace VeltaRio.Allegro.New {
 			// body element so the editable region and the HTML read back on save are both that
 			// body.
 			Podglad.DocumentText = String.Format("<body>{0}</body>", Html);
-			doc = Podglad.Document.DomDocument as IHTMLDocument2;
 			// Subscribing after DocumentText is set is still in time, because the navigation only
 			// completes once Load returns and messages are pumped.
 			Podglad.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Podglad_DocumentCompleted);
@@ -89,11 +88,12 @@ namespace VeltaRio.Allegro.New {
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The instance containing the event data.</param>
 		private void Podglad_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) {
+			doc = Podglad.Document.DomDocument as IHTMLDocument2;
 			// In view-only mode the body is never made editable, so the content stays read-only
 			// even apart from the hidden tools.
 			if (!TylkoPodglad) {
 				// The "as" cast gives null when the DOM document is not IHTMLDocument2, and the
-				// body may not exist yet.
+				// body may be missing.
 				if (doc != null && doc.body != null) {
 					((HTMLBody)doc.body).contentEditable = "true";
 				}

@@ -225,6 +225,7 @@ namespace VeltaRio.Allegro.Sys
                     Bitmap bitmap = (Bitmap)Image.FromStream(new MemoryStream(File.ReadAllBytes(thumbsSource)));
                     ImageConverter converter = new ImageConverter();
                     byte[] b = (byte[])converter.ConvertTo(bitmap, typeof(byte[]));
+                    bitmap.Dispose();
                     return b;
                 }
                 else
@@ -260,6 +261,8 @@ namespace VeltaRio.Allegro.Sys
             {
                 foreach (string nazwaZdjecia in file)
                 {
+                    if (string.IsNullOrEmpty(nazwaZdjecia))
+                        continue;
                     sb.AppendFormat("<a href=\"{0}{1}\" target=\"_blank\"><img src=\"{0}{1}\" border=\"0\" width=\"600\" height=\"400\"></a><br/>", auction.AllAcount.HttpAddress, nazwaZdjecia);
                 }
                 Random r = new Random();
