@@ -23,7 +23,7 @@ namespace VeltaRio.Tests
     public class MarketplaceLinkTests
     {
         static readonly string Repo = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "../../../.."));
-        string dir, ftpDir, state;
+        string dir, ftpDir, state, soapUrl;
         Process soap, ftp;
         LocalConfig savedConfig;
         AllAcount account;
@@ -56,9 +56,7 @@ namespace VeltaRio.Tests
             int soapPort = FreePort(), ftpPort = FreePort();
             soap = Run("python3", string.Format("\"{0}/stubs/AllegroWebApi/allegro.py\" {1} \"{2}\"", Repo, soapPort, state), soapPort);
             ftp = Run("/usr/bin/python3", string.Format("-m pyftpdlib -i 127.0.0.1 -p {0} -w -d \"{1}\" -u veltario -P ftphaslo", ftpPort, ftpDir), ftpPort);
-            // The proxy takes its address from the BO settings (VeltaRio_BO_AllegroService_serviceService).
-            object settings = Type.GetType("VeltaRio.BO.Properties.Settings, VeltaRio.BO").GetProperty("Default").GetValue(null);
-            settings.GetType().GetProperty("Item", new[] { typeof(string) }).SetValue(settings, "http://127.0.0.1:" + soapPort + "/", new object[] { "VeltaRio_BO_AllegroService_serviceService" });
+            ServiceAt(soapUrl = "http://127.0.0.1:" + soapPort + "/");
             savedConfig = LocalConfig.Config;
             LocalConfig.Config = new LocalConfig { ServerDirPhoto = dir, LocalDirPhoto = dir };
 
@@ -73,6 +71,13 @@ namespace VeltaRio.Tests
             account.FtpAddress = "127.0.0.1:" + ftpPort; account.FtpLogin = "veltario"; account.FtpPassword = "ftphaslo";
             account.HttpAddress = "http://foto.example/";
             account.Save();
+        }
+
+        /// <summary>The proxy takes its address from the BO settings (VeltaRio_BO_AllegroService_serviceService).</summary>
+        static void ServiceAt(string url)
+        {
+            object settings = Type.GetType("VeltaRio.BO.Properties.Settings, VeltaRio.BO").GetProperty("Default").GetValue(null);
+            settings.GetType().GetProperty("Item", new[] { typeof(string) }).SetValue(settings, url, new object[] { "VeltaRio_BO_AllegroService_serviceService" });
         }
 
         [OneTimeTearDown]
@@ -157,6 +162,21 @@ namespace VeltaRio.Tests
         }
 
         [Test]
+        public void PriceChangeOfAnUnsentOrEndedAuctionLeavesItsState()
+        {
+            CarPart queued = Queue("Alternator Magneti Marelli", 300m), ended = Queue("Lusterko prawe", 60m, 18895);
+            AllAuction.EditPrice(Auction(queued).Id, 280m);
+            Assert.That(Auction(queued).State, Is.EqualTo("NEW"));
+            new AllegroSend().Send();
+            Assert.That(Auction(queued).State, Is.EqualTo("ACT"));
+            Assert.That(Field(Marketplace().GetAuction(long.Parse(Auction(queued).Code)), 8).fvaluefloat, Is.EqualTo(280f));
+
+            AllAuction.StopAuction(ended.Id);
+            AllAuction.EditPrice(Auction(ended).Id, 50m);
+            Assert.That(Auction(ended).State, Is.EqualTo("STOP"));
+        }
+
+        [Test]
         public void SendFailureIsStoredAndKeepsTheAuctionOutOfTheQueueUntilResent()
         {
             CarPart part = Queue("Alternator w złej kategorii", 100m, 4094);
@@ -192,6 +212,17 @@ namespace VeltaRio.Tests
             Assert.That(purchase.OwnerBuy.AllegroLogin, Is.EqualTo("kupujacy"));
             Assert.That(purchase.OwnerBuy.Email, Is.EqualTo("jan.kowalski@example.com"), "the post-buy form keeps the buyer's email");
             Assert.That(purchase.OwnerBuy.IsAllegro, Is.True);
+        }
+
+        [Test]
+        public void ReadDealsAreNotReadAgainAtTheNextPoll()
+        {
+            CarPart part = Queue("Rozrusznik Valeo", 150m, 18891);
+            new AllegroSend().Send();
+            long point = new AllegroReceiver().Receive(0);
+            Assert.That(Buy(Auction(part).Code, "kupujacy"), Is.Null);
+            // A purchase writes two journal events: the deal and its post-buy form.
+            Assert.That(new AllegroReceiver().Receive(point), Is.EqualTo(point + 2));
         }
 
         [Test]
@@ -232,6 +263,42 @@ namespace VeltaRio.Tests
             Assert.That(cats.Single(c => c.AllCategoryId == 18890).Name, Is.EqualTo("Alternatory"));
             Assert.That(cats.Single(c => c.AllCategoryId == 18890).Parent.AllCategoryId, Is.EqualTo(4094));
             Assert.That(cats.Single(c => c.AllCategoryId == 620).Parent, Is.Null);
+        }
+
+        [Test]
+        public void CategoryDownloadWithAnotherStoredCountKeepsTheTree()
+        {
+            var api = new AllegroApi();
+            api.LoginIn("sprzedawca", "haslo", "klucz-testowy");
+            api.GetAllCategory();
+            new AllCategory { AllCategoryId = 99999, Name = "Wycofana" }.Save();
+            api.GetAllCategory();
+            var cats = new XPCollection<AllCategory>(new Session()).ToList();
+            Assert.That(cats.Single(c => c.AllCategoryId == 18890).Parent.AllCategoryId, Is.EqualTo(4094));
+            Assert.That(cats.Select(c => c.AllCategoryId), Is.SupersetOf(new[] { 620, 4094, 18889, 18890, 18891, 4141, 18896 }).And.No.Contains(99999));
+        }
+
+        [Test]
+        public void LoginAfterAFailedOneOpensASession()
+        {
+            var api = new AllegroApi();
+            Assert.That(() => api.LoginIn("sprzedawca", "zlehaslo", "klucz-testowy"), Throws.Exception);
+            api.LoginIn("sprzedawca", "haslo", "klucz-testowy");
+            Assert.That(api.SessionHandle, Is.Not.Null);
+
+            Marketplace();
+            var send = new AllegroApiSend();
+            ServiceAt("http://127.0.0.1:" + FreePort() + "/");
+            try
+            {
+                // The marketplace is out of reach for the first attempt and back before the retry.
+                var login = System.Threading.Tasks.Task.Run(() => send.LoginIn("sprzedawca", "haslo", "klucz-testowy"));
+                System.Threading.Thread.Sleep(2000);
+                ServiceAt(soapUrl);
+                Assert.That(login.Wait(30000), Is.True);
+            }
+            finally { ServiceAt(soapUrl); }
+            Assert.That(send.SessionHandle, Is.Not.Null);
         }
     }
 }

@@ -40,8 +40,7 @@ namespace VeltaRio.BO.Allegro
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
         /// <summary>
-        /// Set only on the first successful login; later calls that pass another key do not change
-        /// it.
+        /// Set by the login that succeeds; later calls that pass another key do not change it.
         /// </summary>
         private string KluczWebApi;
 
@@ -56,8 +55,9 @@ namespace VeltaRio.BO.Allegro
 
 
         /// <summary>
-        /// Logs in only once per instance: when a client already exists, the call does nothing, so
-        /// new credentials are ignored.
+        /// Logs in only once per instance: after a successful login the call does nothing, so new
+        /// credentials are ignored. A failed attempt drops the client, so the next call logs in
+        /// again.
         /// </summary>
         public void LoginIn(string login, string password, string webApiKey)
         {
@@ -90,6 +90,7 @@ namespace VeltaRio.BO.Allegro
             catch (Exception excp)
             {
                 logger.Error(excp);
+                allWebClient = null;
                 // Rethrowing the variable resets the stack trace, and the logged entry keeps the
                 // original one.
                 throw excp;
@@ -146,12 +147,12 @@ namespace VeltaRio.BO.Allegro
             using (UnitOfWork uow = new UnitOfWork())
             {
                 XPCollection<AllCategory> cats = new XPCollection<AllCategory>(uow);
-                // When the stored count differs from the server count, every row is marked for
-                // deletion. The loop below still searches this same collection, so those rows can
-                // still be matched and edited.
+                // When the stored count differs from the server count, the rows the server no
+                // longer lists are marked for deletion. The loop below matches and edits only rows
+                // the server lists, so none of those is kept or linked as a parent.
                 if (cats.Count != kategorie.Length)
                 {
-                    uow.Delete(cats);
+                    uow.Delete(cats.Where(c => !kategorie.Any(k => k.catid == c.AllCategoryId)).ToList());
                 }
 
                 foreach (CatInfoType pozycja in kategorie)

@@ -81,15 +81,14 @@ namespace VeltaRio.BO.Allegro
             long lastPoint = startPoint;
             while (!finish)
             {
-                // Events are read in pages; only a full page of 100 moves the starting point
-                // forward.
+                // Events are read in pages of up to 100; each page moves the starting point to its
+                // last event.
                 SiteJournalDealsStruct[] dataSite = allWebClient.doGetSiteJournalDeals(SessionHandle, lastPoint);
                 if (dataSite.Length < 1) break;
-                // A short page ends the loop. With a full page, the next request starts at the id
-                // of the 100th event, so that event's position depends on whether the server
-                // counts from that id inclusively.
+                // A short page ends the loop. The next request starts after the id of the page's
+                // last event.
                 if (dataSite.Length < 100) finish=true;
-                else lastPoint = dataSite[99].dealeventid;
+                lastPoint = dataSite[dataSite.Length - 1].dealeventid;
                 // A positive transaction id means a post-buy form event; any other value means a
                 // plain purchase.
                 for (int i = 0; i < dataSite.Length; i++)
@@ -107,8 +106,7 @@ namespace VeltaRio.BO.Allegro
                     }
                 }
             }
-            // When a page is short, lastPoint is not advanced to its last event, so the next call
-            // reads those events again; SaveAuctionBUY skips items it already has.
+            // The next call starts after the last event read here, so no event is read twice.
             return lastPoint;
 
         }
@@ -188,10 +186,10 @@ namespace VeltaRio.BO.Allegro
             string firstName,lastName;
             if (string.IsNullOrEmpty(con.postbuyformadrcompany))
             {
-                // Splits the full name on single spaces and keeps only the first two words; for
-                // "Jan Maria Kowalski", the surname becomes "Maria".
+                // Splits the full name on single spaces and keeps the first and the last word; for
+                // "Jan Maria Kowalski", the surname becomes "Kowalski".
                 firstName = con.postbuyformadrfullname.Split(' ')[0];
-                lastName = con.postbuyformadrfullname.Split(' ').Length > 1 ? con.postbuyformadrfullname.Split(' ')[1] : null;
+                lastName = con.postbuyformadrfullname.Split(' ').Length > 1 ? con.postbuyformadrfullname.Split(' ').Last() : null;
             }
             else
             {
@@ -284,8 +282,8 @@ namespace VeltaRio.BO.Allegro
             int ilosc = allWebClient.doMyAccountItemsCount(SessionHandle, type, null);
             logger.Trace("Ilość danych: " + ilosc);
             if (tStart >= ilosc) tStart = 0;
-            // When tCount reaches the total, it drops to 1 rather than being capped.
-            if (tCount >= ilosc) tCount = 1;
+            // When tCount reaches the total, it is capped at the total.
+            if (tCount >= ilosc) tCount = ilosc;
             int tPoint = tStart + tCount;
             int tEnd = wszystkie ? ilosc : (tPoint > ilosc) ? ilosc : tPoint;
             int countP = wszystkie ? 100 : 25;

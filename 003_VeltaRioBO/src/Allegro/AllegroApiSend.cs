@@ -87,8 +87,7 @@ namespace VeltaRio.BO.Allegro
         /// </summary>
         public void LoginIn(string login, string password, string key)
         {
-            // A failure after the client is created leaves allWebClient set, so the next pass
-            // takes the early break and returns with no new session.
+            // A failure drops the client, so the next pass builds it again and logs in.
             for (; ; )
                 try
                 {
@@ -121,6 +120,7 @@ namespace VeltaRio.BO.Allegro
                 catch (Exception err)
                 {
                     logger.Error(err);
+                    allWebClient = null;
                     System.Threading.Thread.Sleep(5000);
                 }
 
@@ -154,12 +154,13 @@ namespace VeltaRio.BO.Allegro
 
         /// <summary>
         /// Looks up the id of the field titled exactly "Stan" for the category. If none matches,
-        /// StanID keeps its earlier value, so an id from a previous category can be reused.
+        /// StanID is 0 and no "Stan" field is sent.
         /// </summary>
         private void GetIdStan(int category)
         {
             long ilOfert;
             string apiDane;
+            StanID = 0;
             SellFormType[] sellFormType = allWebClient.doGetSellFormAttribs(NumerKraju, KluczWebApi, 0, category, out ilOfert, out apiDane);
             foreach (var val in sellFormType)
             {
@@ -314,11 +315,9 @@ namespace VeltaRio.BO.Allegro
             }
 
 
-            // This cost is read from the account's shipping costs, unlike the others, which come
-            // from the auction's own.
-            if (auction.AllAcount.AllShippingCosts.LetterPriority > 0)
+            if (auction.AllShippingCosts.LetterPriority > 0)
             {
-                float polecone = (float)auction.AllAcount.AllShippingCosts.LetterPriority;
+                float polecone = (float)auction.AllShippingCosts.LetterPriority;
                 FieldsValue poleKosztWysylki4 = new FieldsValue
                 {
                     fid = 39,
@@ -428,7 +427,8 @@ namespace VeltaRio.BO.Allegro
             GetIdStan(auction.Category);
             FieldsValue fieldValueStan = new FieldsValue { fid = StanID, fvaluestring = "", fvaluedatetime = 0, fvaluefloat = 0, fvalueimage = new byte[0], fvalueint = auction.StateObj };
 
-            temp.Add(fieldValueStan);
+            if (StanID != 0)
+                temp.Add(fieldValueStan);
 
 
             /*********************************************************************************************************

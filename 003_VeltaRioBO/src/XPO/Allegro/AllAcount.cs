@@ -39,7 +39,7 @@ namespace VeltaRio.BO.XPO.Allegro
         public String AllLogin
         {
             get { return fLogin; }
-            set { SetPropertyValue<String>("Login", ref fLogin, value); }
+            set { SetPropertyValue<String>("AllLogin", ref fLogin, value); }
         }
 
         private String fPassword;
@@ -48,7 +48,7 @@ namespace VeltaRio.BO.XPO.Allegro
         public String AllPassword
         {
             get { return fPassword; }
-            set { SetPropertyValue<String>("Password", ref fPassword, value); }
+            set { SetPropertyValue<String>("AllPassword", ref fPassword, value); }
         }
 
         private String fKeyWebApi;
@@ -57,7 +57,7 @@ namespace VeltaRio.BO.XPO.Allegro
         public String AllKeyWebApi
         {
             get { return fKeyWebApi; }
-            set { SetPropertyValue<String>("KeyWebApi", ref fKeyWebApi, value); }
+            set { SetPropertyValue<String>("AllKeyWebApi", ref fKeyWebApi, value); }
         }
 
         private Int32 fAllProvinceId;
@@ -73,7 +73,7 @@ namespace VeltaRio.BO.XPO.Allegro
         public String ZipCode
         {
             get { return fKodPocztowy; }
-            set { SetPropertyValue<String>("KodPocztowy", ref fKodPocztowy, value); }
+            set { SetPropertyValue<String>("ZipCode", ref fKodPocztowy, value); }
         }
 
         private String fCity;

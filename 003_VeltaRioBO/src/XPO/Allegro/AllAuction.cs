@@ -335,7 +335,10 @@ namespace VeltaRio.BO.XPO.Allegro
             {
                 throw new Exception("Nie można zmienić ceny dla aukcji która była edytowana i jest w kolejce do wysłania");
             }
-            al.State = AllAuction.EnumStatus.PRICE.ToString();
+            // Only an active auction is queued as PRICE. A never-sent one keeps NEW and is sent
+            // with the new price; an ended one keeps STOP.
+            if (al.State == AllAuction.EnumStatus.ACT.ToString())
+                al.State = AllAuction.EnumStatus.PRICE.ToString();
             al.PriceBuyNow = newPrice;
             // Clears the previous error so the queued price change is shown as pending rather than
             // failed.

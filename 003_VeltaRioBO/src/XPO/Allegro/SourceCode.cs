@@ -347,12 +347,13 @@ namespace VeltaRio.BO.XPO.Allegro
          }
          public static void SaveNewOrUpdate (VeltaRio.BO.XPO.ERP.ErpContractor contractor, long auctionNumber, string title)
          {
-             // Despite its name this always inserts a new record with state BUY and never looks up
-             // or updates an existing one; no buyer or listing is set.
-             AllPurchase purchase = new AllPurchase();
+             // Updates the record with this auction number, or inserts one, with state BUY and the
+             // given buyer; no listing is set.
+             AllPurchase purchase = Session.DefaultSession.FindObject<AllPurchase>(CriteriaOperator.Parse("Code=?", auctionNumber.ToString())) ?? new AllPurchase();
              purchase.State = EnumStatus.BUY.ToString();
              purchase.Code = auctionNumber.ToString();
              purchase.Name = title;
+             purchase.OwnerBuy = contractor;
              purchase.Save();
          }
         
