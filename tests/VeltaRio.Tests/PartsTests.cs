@@ -41,7 +41,7 @@ namespace VeltaRio.Tests
         }
 
         /// <summary>A vehicle being dismantled (CarStock in START) of a new brand, model and engine.</summary>
-        static CarStock Vehicle(string brandName)
+        static CarStock Vehicle(string brandName, CarGearbox gearbox = null, bool uk = false)
         {
             var brand = new CarBrand { Name = brandName };
             brand.Save();
@@ -51,8 +51,8 @@ namespace VeltaRio.Tests
             engine.Save();
             string n = (++unique).ToString("000000");
             CarDocument doc = CarDocument.Create(engine, new ErpContractor { Name = "Jan", SurName = "Nowak" }, null, null, "P/" + n + "/" + brandName,
-                new DateTime(2024, 3, 5), "EL 1", "KP-1", 1300, 1250, false, false, 2005, "WVWZZZ1KZ5W" + n, "PL", 2, false, 900m, "", "osobowy", "AB", false);
-            CarStock stock = CarStock.Create(XpoDefault.Session, doc, engine, null, null, null, "LY7W", 2005, 5, 185000, true, "", false, "");
+                new DateTime(2024, 3, 5), "EL 1", "KP-1", 1300, 1250, false, false, 2005, "WVWZZZ1KZ5W" + n, "PL", 2, uk, 900m, "", "osobowy", "AB", false);
+            CarStock stock = CarStock.Create(XpoDefault.Session, doc, engine, null, gearbox, null, "LY7W", 2005, 5, 185000, true, "", false, "");
             stock.State = CarStock.EnumStatus.START.ToString();
             stock.Save();
             return stock;
@@ -205,6 +205,57 @@ namespace VeltaRio.Tests
                 WaitForPhotos(info);   // no folder for its month: the list empties and the wait panel goes
                 Assert.That(Ui.Get<TextEdit>(info, "teKodKreskowy").Text, Is.EqualTo(old.Code));
                 Assert.That(((DataTable)photoGrid.DataSource).Rows, Is.Empty);
+            }
+        }
+
+        [Test]
+        public void DetailsOfAPartWithoutAVehicleKeepNothingOfThePartBefore()
+        {
+            var manual = new CarGearbox { Name = "Manualna " + (++unique) };
+            manual.Save();
+            var automatic = new CarGearbox { Name = "Automatyczna " + (++unique) };
+            automatic.Save();
+            CarStock car = Vehicle("Jaguar", manual, true);
+            CarPartsName name = PartName("Błotnik");
+            Part(car, name);
+            CarPart loose = Part(car, name);
+            loose.CarStock = null;
+            loose.CarGearbox = automatic;
+            loose.Save();
+            using (PartsForm form = Details(name))
+            {
+                var info = Ui.Get<PartsInfoCtrl>(form, "partsInfoCtrl");
+                Assert.That(Ui.Get<TextEdit>(info, "teSkrzynia").Text, Is.EqualTo(manual.Name));
+                Assert.That(Ui.Get<CheckEdit>(info, "ceAnglik").Checked, Is.True);
+
+                Ui.Get<GridView>(form, "gvParts").FocusedRowHandle = 1;
+                Assert.That(Ui.Get<TextEdit>(info, "teKodKreskowy").Text, Is.EqualTo(loose.Code));
+                Assert.That(Ui.Get<TextEdit>(info, "teSkrzynia").Text, Is.EqualTo(automatic.Name));
+                Assert.That(Ui.Get<CheckEdit>(info, "ceAnglik").Checked, Is.False);
+                WaitForPhotos(info);
+            }
+        }
+
+        [Test]
+        public void PhotosOfAPartChosenWhileAnEarlierLoadRunsStillLoad()
+        {
+            CarStock car = Vehicle("Lotus");
+            CarPartsName name = PartName("Reflektor");
+            CarPart first = Part(car, name), second = Part(car, name);
+            string folder = Directory.CreateDirectory(Path.Combine(photos, "Czesci", first.DateCreate.ToString("yyyy"), first.DateCreate.ToString("MM"))).FullName;
+            foreach (CarPart part in new[] { first, second })
+                using (var bmp = new Bitmap(40, 30)) bmp.Save(Path.Combine(folder, part.Code + "_1.jpg"), ImageFormat.Jpeg);
+            using (PartsForm form = Details(name))
+            {
+                var info = Ui.Get<PartsInfoCtrl>(form, "partsInfoCtrl");
+                Ui.Call(info, "timer_Tick", null, EventArgs.Empty);
+                Thread.Sleep(500);   // the first part's load has run; the window hears of it only at its next message
+                Ui.Get<GridView>(form, "gvParts").FocusedRowHandle = 1;
+                Ui.Call(info, "timer_Tick", null, EventArgs.Empty);
+                WaitForPhotos(info);
+                Assert.That(Ui.Get<TextEdit>(info, "teKodKreskowy").Text, Is.EqualTo(second.Code));
+                DataTable shown = (DataTable)Ui.Get<GridControl>(info, "gcZdjecia").DataSource;
+                Assert.That(shown.Rows.Cast<DataRow>().Select(r => Path.GetFileName((string)r["Path"])), Is.EqualTo(new[] { second.Code + "_1.jpg" }));
             }
         }
 

@@ -125,6 +125,11 @@ namespace VeltaRio.Modules.CarDocumentMod
                     dxErrorProvider.SetError(txtZnakPanstwa, "Maksymalna długość to 5 znaków"); dxErrorProvider.SetErrorType(txtZnakPanstwa, ErrorType.Warning);
                     return;
                 }
+
+                // Convert.ToInt32 and Convert.ToDecimal throw on empty or non-numeric text before
+                // any contractor is saved. The catch below shows that message, and the dialog stays open.
+                int masaWlasna = Convert.ToInt32(txtMasaWlasna.Text), masaWaga = Convert.ToInt32(txtMasaWaga.Text), rokProdukcji = Convert.ToInt32(txtRokProd.Text);
+                decimal cena = Convert.ToDecimal(txtCena.Text);
                 
                 // An existing contractor is matched on name, surname, address, city and zip code.
                 // Its country, PESEL and ID card number are then overwritten with the form values.
@@ -141,8 +146,6 @@ namespace VeltaRio.Modules.CarDocumentMod
                 ErpContractorS.CountryCode = txtObywatelstwo.Text;
                 ErpContractorS.Pesel = txtPesel.Text;
                 ErpContractorS.IdCard = txtDowOsbisty.Text;
-                // Contractors are saved before the numeric fields below are converted. A
-                // conversion failure there still leaves them saved.
                 ErpContractorS.Save();
 
                 // Stays null when the co-owner box is unchecked, and null is passed on to Create
@@ -192,20 +195,18 @@ namespace VeltaRio.Modules.CarDocumentMod
                 // so editing never renumbers.
                 if (zaswiadczenie == null)
                 {
-                    // Convert.ToInt32 and Convert.ToDecimal throw on empty or non-numeric text.
-                    // The catch below shows that message, and the dialog stays open.
                     zaswiadczenie = CarDocument.Create(engine, ErpContractorS, ErpContractorW, ErpContractorUp,
-                    txtZaswiadczenie.Text, datDocDate.DateTime, txtNumerRej.Text, txtKartaPojazdu.Text, Convert.ToInt32(txtMasaWlasna.Text), Convert.ToInt32(txtMasaWaga.Text), ceUstawa.Checked,
-                    ceNotCompl.Checked, Convert.ToInt32(txtRokProd.Text), txtVIN.Text, txtZnakPanstwa.Text,
-                    Convert.ToInt32(txtIloscTablic.Value), ceAnglik.Checked, Convert.ToDecimal(txtCena.Text), txtOpis.Text, txtCarType.Text, txtNumerDowodu.Text, cbAutoNumber.Checked);
+                    txtZaswiadczenie.Text, datDocDate.DateTime, txtNumerRej.Text, txtKartaPojazdu.Text, masaWlasna, masaWaga, ceUstawa.Checked,
+                    ceNotCompl.Checked, rokProdukcji, txtVIN.Text, txtZnakPanstwa.Text,
+                    Convert.ToInt32(txtIloscTablic.Value), ceAnglik.Checked, cena, txtOpis.Text, txtCarType.Text, txtNumerDowodu.Text, cbAutoNumber.Checked);
                     
                 }
                 else
                 {
                     zaswiadczenie.Edit(engine, ErpContractorS, ErpContractorW, ErpContractorUp,
-                    txtZaswiadczenie.Text, datDocDate.DateTime, txtNumerRej.Text, txtKartaPojazdu.Text, Convert.ToInt32(txtMasaWlasna.Text), Convert.ToInt32(txtMasaWaga.Text), ceUstawa.Checked,
-                    ceNotCompl.Checked, Convert.ToInt32(txtRokProd.Text), txtVIN.Text, txtZnakPanstwa.Text,
-                    Convert.ToInt32(txtIloscTablic.Value), ceAnglik.Checked, Convert.ToDecimal(txtCena.Text), txtOpis.Text, txtCarType.Text, txtNumerDowodu.Text);
+                    txtZaswiadczenie.Text, datDocDate.DateTime, txtNumerRej.Text, txtKartaPojazdu.Text, masaWlasna, masaWaga, ceUstawa.Checked,
+                    ceNotCompl.Checked, rokProdukcji, txtVIN.Text, txtZnakPanstwa.Text,
+                    Convert.ToInt32(txtIloscTablic.Value), ceAnglik.Checked, cena, txtOpis.Text, txtCarType.Text, txtNumerDowodu.Text);
                 }
 
                 // Reached only when nothing above threw. It sets the result that closes the

@@ -168,10 +168,12 @@ namespace VeltaRio.Modules.CarDocumentMod
         }
         private void pbAztec_Click(object sender, EventArgs e)
         {
-            AztecForm aztecForm = new AztecForm();            
-            if (aztecForm.ShowDialog() == DialogResult.OK)
+            using (AztecForm aztecForm = new AztecForm())
             {
-                setControl(aztecForm.DecodeString);
+                if (aztecForm.ShowDialog() == DialogResult.OK)
+                {
+                    setControl(aztecForm.DecodeString);
+                }
             }
         }        
         private void setControl(string decode)
@@ -179,6 +181,12 @@ namespace VeltaRio.Modules.CarDocumentMod
             try
             {
                 string[] inString = decode.Split('|');
+                // A record with fewer fields than the last one read below fills nothing.
+                if (inString.Length < 60)
+                {
+                    XtraMessageBox.Show("Odczytany kod nie zawiera wszystkich danych dowodu rejestracyjnego. Zeskanuj kod ponownie.", "Kod Aztec", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 txtMarka.Text = inString[8];
                 txtModel.Text = inString[12];
                 txtSilnik.Text = string.Format("Poj.: {0} | Kw.: {1}", inString[48], inString[49]);

@@ -45,10 +45,11 @@ namespace VeltaRio.Modules.Parts
                 // lookup itself does not guard against that.
                 CarPart czesc = uw.FindObject<CarPart>(CriteriaOperator.Parse("Id=?", IdCzesc));
                 fCzesc = czesc;
+                fPojazd = null;
                 try
                 {
-                    // A part without a CarStock throws here and fPojazd keeps whatever value it
-                    // had from an earlier load, since it is not cleared before the lookup.
+                    // A part without a CarStock throws here, so fPojazd stays null and the
+                    // part's own gearbox is shown.
                     fPojazd = uw.FindObject<CarStock>(CriteriaOperator.Parse("Id=?", czesc.CarStock.Id));
                 }
                 catch(Exception)
@@ -78,6 +79,7 @@ namespace VeltaRio.Modules.Parts
         public void LoadInfo(CarPart czesc)
         {
             fCzesc = czesc;
+            fPojazd = null;
             SetControl(czesc);
             timer.Enabled = true;
         }
@@ -90,6 +92,7 @@ namespace VeltaRio.Modules.Parts
                 layoutControlItemAllegro.Visibility = LayoutVisibility.Never;
 
             fCzesc = czesc;
+            fPojazd = null;
             SetControl(czesc);
             timer.Enabled = true;
         }
@@ -132,6 +135,10 @@ namespace VeltaRio.Modules.Parts
                 {
                     ceAnglik.Checked = c.CarStock.CarDocument.IsUK;
                 }
+                else
+                {
+                    ceAnglik.Checked = false;
+                }
 
                 ceLift.Checked = c.IsLift;
             }
@@ -167,7 +174,7 @@ namespace VeltaRio.Modules.Parts
 
         /// <summary>
         /// The timer is one-shot: it disables itself first, so images load once per LoadInfo call,
-        /// 2000 ms after the fields are filled.
+        /// 2000 ms after the fields are filled (LoadImages arms it again while an earlier load runs).
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
@@ -178,14 +185,19 @@ namespace VeltaRio.Modules.Parts
 
         private void LoadImages()
         {
+            // A load still running keeps its table; this one waits for the next tick.
+            if (backgroundWorker.IsBusy)
+            {
+                timer.Enabled = true;
+                return;
+            }
+
             SetProcessPanel();
             progressPanel.Visible = true;
             
             Createbase();
             try
             {
-                // RunWorkerAsync throws if the worker is still busy from an earlier load; that
-                // exception is swallowed, so a fast second load keeps the previous run's images.
                 backgroundWorker.RunWorkerAsync();
             }
             catch(Exception)
@@ -202,7 +214,12 @@ namespace VeltaRio.Modules.Parts
         private void Createbase()
         {
             if (dtImages != null)
+            {
+                gcZdjecia.DataSource = null;
+                foreach (DataRow row in dtImages.Rows)
+                    (row["Picture"] as Image)?.Dispose();
                 dtImages.Dispose();
+            }
 
             dtImages = new DataTable();
             dtImages.Columns.Add("Path", typeof(string));
