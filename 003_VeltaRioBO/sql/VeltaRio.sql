@@ -1,12 +1,13 @@
 -- VeltaRio database: objects the code's SQL names that no XPO class creates, over the XPO tables (created here with
 -- XPO's names and types; XPO adds the rest), the AppConfig rows read before anything writes them, and the first
--- administrator (login admin, password admin). Run once on a new database.
+-- administrator (login admin, password admin, stored as AppUser stores it: Base64 salt:PBKDF2-SHA256 hash). Run once on
+-- a new database.
 CREATE TABLE [AppConfig] ([Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL, [State] nvarchar(10) NULL,
   [Code] nvarchar(20) NULL, [AppUserState] int NULL, [DateEdit] datetime NULL, [AppUserCreate] int NULL, [DateCreate] datetime NULL,
   [Value] nvarchar(max) NULL, [Description] nvarchar(200) NULL, [OptimisticLockField] int NULL, [GCRecord] int NULL);
 CREATE TABLE [AppUser] ([Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL, [State] nvarchar(10) NULL,
   [Code] nvarchar(20) NULL, [AppUserState] int NULL, [DateEdit] datetime NULL, [AppUserCreate] int NULL, [DateCreate] datetime NULL,
-  [Login] nvarchar(20) NULL, [Password] nvarchar(20) NULL, [IsAdmin] bit NULL, [Skin] nvarchar(50) NULL,
+  [Login] nvarchar(20) NULL, [Password] nvarchar(100) NULL, [IsAdmin] bit NULL, [Skin] nvarchar(50) NULL,
   [OptimisticLockField] int NULL, [GCRecord] int NULL);
 CREATE TABLE [CarBrand] ([Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL, [State] nvarchar(10) NULL,
   [Code] nvarchar(20) NULL, [AppUserState] int NULL, [DateEdit] datetime NULL, [AppUserCreate] int NULL, [DateCreate] datetime NULL,
@@ -86,7 +87,7 @@ INSERT INTO [AppConfig] ([Name], [Value], [Description], [State], [DateCreate], 
 INSERT INTO [AppConfig] ([Name], [Value], [Description], [State], [DateCreate], [OptimisticLockField])
   VALUES (N'CarDocument_DocFormat', N'{0}/{1}', N'Certificate number: {0} number, {1} year, {2} yy, {3} month', N'ACT', GETDATE(), 0);
 INSERT INTO [AppUser] ([Name], [Login], [Password], [IsAdmin], [State], [DateCreate], [OptimisticLockField])
-  VALUES (N'Administrator', N'admin', N'admin', 1, N'ACT', GETDATE(), 0);
+  VALUES (N'Administrator', N'admin', N'HwfbWg7/xrJ/FCw0H+IC0w==:8rdnnBdoERakjoGisQivoWGn2/bW4YKzh+YkXTizb+M=', 1, N'ACT', GETDATE(), 0);
 GO
 -- The part label: a ZPL template whose {Name} fields are LabelPrintObj's properties, chosen by AppConfig Zpl_TemplateId.
 CREATE TABLE [AppLabel] ([Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL, [State] nvarchar(10) NULL,

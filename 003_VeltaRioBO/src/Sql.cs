@@ -60,8 +60,7 @@ namespace VeltaRio.BO
             SqlDataAdapter da = new SqlDataAdapter();
             command.CommandType = CommandType.Text;
 
-            // Any failure is swallowed and the empty or partly filled table is returned, so
-            // callers cannot tell an error from an empty result.
+            // Any failure is thrown to the caller.
             try
             {
                 conn.Open();
@@ -70,12 +69,12 @@ namespace VeltaRio.BO
             }
             catch
             {
-                return tableResult;
+                throw;
             }
             finally
             {
                 // Runs on both success and failure, so the connection is closed even when the
-                // catch returns early.
+                // query fails.
                 conn.Close();
                 command.Dispose();
                 da.Dispose();

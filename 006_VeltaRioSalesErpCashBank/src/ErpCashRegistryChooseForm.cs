@@ -87,11 +87,16 @@ namespace VeltaRio.Sales.ErpCashBank
 					return;
 				}
 
-				ErpCashRegistryBallance a_Ballance = ErpCashRegistryBallance.Create(XpoDefault.Session, a_CashRegistry);
+				// The report, its number and the documents it settles are stored together by the commit.
+				using (UnitOfWork uow = new UnitOfWork())
+				{
+					ErpCashRegistryBallance a_Ballance = ErpCashRegistryBallance.Create(uow, uow.GetObjectByKey<ErpCashRegistry>(a_CashRegistry.Id));
 
-				a_Ballance.Save();
-				// Reload after Save so the object carries the values as stored.
-				a_Ballance.Reload();
+					a_Ballance.Save();
+					uow.CommitChanges();
+					// Reload after the commit so the object carries the values as stored.
+					a_Ballance.Reload();
+				}
 
 				this.DialogResult = DialogResult.OK;
 			}

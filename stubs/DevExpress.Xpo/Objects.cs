@@ -52,6 +52,8 @@ namespace DevExpress.Xpo
             return true;
         }
 
+        protected bool IsLoading { get { return Loading; } }
+
         public void Save() { Session.SaveObject(this); }
         public void Reload() { Session.ReloadObject(this); }
         public void Delete() { Session.DeleteObject(this); }

@@ -37,7 +37,7 @@ def rewrite(toks, subst=None, nullparams=False):
     low = [toks[i][1].lower() for i in sig]
     kind = [toks[i][0] for i in sig]
     ddl = low[:1] in (['create'], ['alter']) and low[1:2] == ['table']
-    out, limit, ident, j = [], None, False, 0
+    out, limit, ident, j, returning = [], None, False, 0, ''
     w = lambda n: low[j + n] if j + n < len(low) else ''
     while j < len(sig):
         i, k, t, lt = sig[j], kind[j], toks[sig[j]][1], low[j]
@@ -57,6 +57,13 @@ def rewrite(toks, subst=None, nullparams=False):
                 limit, j = w(2), j + 3
             else:
                 limit, j = w(1), j + 1
+        elif lt == 'output' and w(1) == 'inserted' and w(2) == '.':   # OUTPUT INSERTED.a, ... -> RETURNING a, ...
+            n = j + 1
+            while n < len(sig) and low[n] not in ('where', 'from', 'values', 'select', 'default'):
+                n += 1
+            returning = ' RETURNING ' + ' '.join(toks[sig[m]][1] for m in range(j + 1, n)
+                                                 if low[m] != 'inserted' and low[m - 1] != 'inserted')
+            out.pop(); j = n - 1
         elif lt == 'scope_identity' and w(1) == '(' and w(2) == ')':
             out.append('last_insert_rowid()'); j += 2
         elif lt in ('dateadd', 'datediff') and w(1) == '(' and kind[j + 2:j + 3] == ['word']:
@@ -81,7 +88,7 @@ def rewrite(toks, subst=None, nullparams=False):
         else:
             out.append(t)
         j += 1
-    return ''.join(out).strip() + (' LIMIT ' + limit if limit else '')
+    return ''.join(out).strip() + returning + (' LIMIT ' + limit if limit else '')
 
 
 # SQL Server functions the code uses (datetimes are ISO text, integers are days since 1900-01-01)

@@ -31,6 +31,7 @@ namespace VeltaRio.Tests
             Assert.That(Db.Admin, Is.Not.Null);
             Assert.That(Db.Admin.IsAdmin, Is.True);
             Assert.That(AppUser.CheckUser("admin", "wrong"), Is.Null);
+            Assert.That(Db.Admin.Password, Is.Not.EqualTo("admin"));
         }
 
         [Test]
@@ -73,6 +74,15 @@ namespace VeltaRio.Tests
             AppConfig.SaveValue(AppConfig.IntEnum.CarDocument_NextNumber, 41);
             Assert.That(NewDocument("", Vin(), true).DocNo, Is.EqualTo("42/" + DateTime.Now.Year));
             Assert.That(AppConfig.GetValue(AppConfig.IntEnum.CarDocument_NextNumber), Is.EqualTo(42));
+            try
+            {
+                AppConfig.SaveValue(AppConfig.StrEnum.CarDocument_DocFormat, "A/{0}");
+                NewDocument("A/43", Vin());
+                Assert.That(() => NewDocument("", Vin(), true), Throws.Exception.With.Message.EqualTo("Istnieje już w systemie taki numer zaświadczenia !"));
+                AppConfig.SaveValue(AppConfig.StrEnum.CarDocument_DocFormat, "{0}/{4}");
+                Assert.That(() => NewDocument("", Vin(), true), Throws.Exception.With.Message.StartsWith("Błąd w ustawieniach numeracji zaświadczeń"));
+            }
+            finally { AppConfig.SaveValue(AppConfig.StrEnum.CarDocument_DocFormat, "{0}/{1}"); }
         }
 
         [Test]
@@ -88,6 +98,10 @@ namespace VeltaRio.Tests
             CarStock read = new Session().GetObjectByKey<CarStock>(stock.Id);
             Assert.That(read.Name, Is.EqualTo("S/1/2024"));
             Assert.That(read.Milage, Is.EqualTo(210000));
+            stock.Delete();
+            CarStock again = CarStock.Create(XpoDefault.Session, doc, doc.CarEngine, null, null, null, "LY7W", 2005, 5, 220000, true, "", false, "");
+            again.Save();
+            Assert.That(again.Edit(doc, doc.CarEngine, null, null, null, "LY7W", 2005, 5, 230000, true, "", false, ""), Is.True);
         }
 
         [Test]

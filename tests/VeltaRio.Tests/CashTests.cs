@@ -152,6 +152,9 @@ namespace VeltaRio.Tests
             ErpCashDocument kw = ErpCashDocument.Create(XpoDefault.Session, DateTime.Now, null, false, 0, null, (int)Enums.erpCashDocumentType.KW, 0, "wypłata", 0m, 30m, false, reg);
             kp.Save();
             kw.Save();
+            using (var uow = new UnitOfWork())
+                ErpCashRegistryBallance.Create(uow, uow.GetObjectByKey<ErpCashRegistry>(reg.Id));   // built, then dropped
+            Assert.That(new Session().GetObjectByKey<ErpCashDocument>(kp.Id).IsUsedForCashBallance, Is.EqualTo(0));
             string refused = null;
             using (var list = new ErpCachBallanceForm())
             {
@@ -200,6 +203,13 @@ namespace VeltaRio.Tests
             Assert.That(refused, Is.EqualTo("Każda seria musi zawierać %NUMER%"));
             ErpCashRegistry read = new Session().GetObjectByKey<ErpCashRegistry>(reg.Id);
             Assert.That(new object[] { read.Name, read.KPSeries, read.NextKPNumber, read.KWSeries }, Is.EqualTo(new object[] { "KASA NOWA", "KP/%NUMER%/%ROK%", 10, "%NUMER%/%ROK%/KW" }));
+            using (var uow = new UnitOfWork())
+            {
+                ErpCashRegistry inUow = uow.GetObjectByKey<ErpCashRegistry>(reg.Id);
+                inUow.Edit(inUow.Name, inUow.Description, inUow.KPSeries, inUow.KWSeries, inUow.ReportSeries, inUow.NextKPNumber, inUow.NextKWNumber, 7);
+                uow.CommitChanges();
+            }
+            Assert.That(new Session().GetObjectByKey<ErpCashRegistry>(reg.Id).NextReportNumber, Is.EqualTo(7));
         }
     }
 }

@@ -40,6 +40,9 @@ namespace VeltaRio.Tests
             int first = int.Parse(CarPart.GenerateBarcode());
             string next = CarPart.GenerateBarcode();
             Assert.That(next, Is.EqualTo((first + 1).ToString("000000000")));
+            var codes = new System.Collections.Concurrent.ConcurrentBag<string>();
+            System.Threading.Tasks.Parallel.For(0, 64, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 8 }, i => codes.Add(CarPart.GenerateBarcode()));
+            Assert.That(codes, Is.Unique);
         }
 
         [Test]
@@ -56,9 +59,9 @@ namespace VeltaRio.Tests
         }
 
         [Test]
-        public void BadStatementGivesAnEmptyTable()
+        public void BadStatementThrows()
         {
-            Assert.That(Sql.GetData("SELECT * FROM NoSuchTable").Rows.Count, Is.EqualTo(0));
+            Assert.That(() => Sql.GetData("SELECT * FROM NoSuchTable"), Throws.Exception);
         }
     }
 }

@@ -103,6 +103,7 @@ namespace VeltaRio.Tests
             Assert.That(new PasswordForm().ShowDialog(), Is.EqualTo(System.Windows.Forms.DialogResult.OK));
             Assert.That(AppUser.CheckUser("kasa", "nowe"), Is.Not.Null);
             Assert.That(AppUser.CheckUser("kasa", "stare"), Is.Null);
+            Assert.That(BO.Sql.GetData("SELECT Password FROM AppUser WHERE Login = 'kasa'").Rows[0][0], Is.Not.EqualTo("nowe"));
         }
     }
 }

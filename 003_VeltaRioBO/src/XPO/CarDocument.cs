@@ -146,9 +146,7 @@ namespace VeltaRio.BO.XPO
         public int WeightActual
         {
             get { return fWeight; }
-            // The change notification uses the name "Weight" while the property is WeightActual,
-            // so anything listening for WeightActual by name is not told of this change.
-            protected set { SetPropertyValue("Weight", ref fWeight, value); }
+            protected set { SetPropertyValue("WeightActual", ref fWeight, value); }
         }
 
         private string fVehicleCard;
@@ -235,13 +233,14 @@ namespace VeltaRio.BO.XPO
             // null.
             if (wlasciciel == null)
                 throw new Exception("Nie podano parametru Właściciel");
+            // With autoNumer the number to check is the one the counter gives next, not the one
+            // passed in.
+            if (autoNumer)
+                nrZaswiadczenia = GetNextNumberDoc(false);
             //sprawdzanie czy nie ma takiego dokumentu
             var q = from c in XpoDefault.Session.Query<CarDocument>()
                     where c.DocNo == nrZaswiadczenia
                     select c;
-            // The duplicate number check runs on the certificate number as passed in. When
-            // autoNumer is true that number is replaced later, so the generated number is never
-            // checked against existing ones.
             if (q.Any())
                 throw new Exception("Istnieje już w systemie taki numer zaświadczenia !");
             //sprawdzanie czy numer vin już jest w systemie
@@ -249,13 +248,12 @@ namespace VeltaRio.BO.XPO
                 where c.VIN == vin
                 select c;
             // VIN must be unique across all certificates. A null vin matches stored null VINs
-            // here, and when none exist the length check below throws a NullReferenceException
-            // instead of the validation message.
+            // here, and otherwise fails the length check below.
             if (q.Any())
                 throw new Exception("Istnieje już w systemie taki numer VIN !");
             // Only the length is checked: exactly 17 characters, with no check of the characters
             // themselves.
-            if (vin.Length != 17)
+            if (vin == null || vin.Length != 17)
                 throw new Exception("Błędy numer VIN !");
 
             CarDocument dk = new CarDocument();
@@ -303,10 +301,18 @@ namespace VeltaRio.BO.XPO
                     where c.DocNo == nrZaswiadczenia
                     && c.Id != this.Id
                     select c;
-            // The current record is excluded, so keeping the same number is allowed. Unlike
-            // Create, Edit does not check VIN uniqueness or length.
+            // The current record is excluded, so keeping the same number is allowed. VIN
+            // uniqueness and length are checked as in Create.
             if (q.Any())
                 throw new Exception("Istnieje już w systemie taki numer zaświadczenia !");
+            q = from c in XpoDefault.Session.Query<CarDocument>()
+                where c.VIN == vin
+                && c.Id != this.Id
+                select c;
+            if (q.Any())
+                throw new Exception("Istnieje już w systemie taki numer VIN !");
+            if (vin == null || vin.Length != 17)
+                throw new Exception("Błędy numer VIN !");
 
             CarEngine = silnik;
             Owner = wlasciciel;
@@ -370,10 +376,12 @@ namespace VeltaRio.BO.XPO
                     AppConfig.SaveValue(AppConfig.IntEnum.CarDocument_NextNumber, nextNumber);
                 return result;
             }
-            catch
+            catch (Exception ex)
             {
-                // Any failure (missing setting, bad pattern) returns this text instead of
-                // throwing, so callers cannot tell it apart from a real number by type.
+                // Any failure (missing setting, bad pattern) is thrown when the number is taken;
+                // a preview gets this text instead.
+                if (incement)
+                    throw new Exception("Błąd w ustawieniach numeracji zaświadczeń: " + ex.Message, ex);
                 return "błąd w ustawieniach";
             }
         }

@@ -217,6 +217,7 @@ namespace VeltaRio.BO.XPO
         public void Sell(decimal price)
         {
             State = EnumStatus.SELL.ToString();
+            Price = price;
             this.Save();
         }
         public static void QuickAddNewAndSell(CarPartsName carPartname, CarStock carStock, decimal weight,decimal price)
@@ -247,8 +248,7 @@ namespace VeltaRio.BO.XPO
         public static string GenerateBarcode()
         {
             //get next barcode value from AppConfig
-            DataTable dt = Sql.GetData("UPDATE [AppConfig] SET Value = Value + 1 WHERE Name = 'NextBarcode' ");
-            DataTable dtBarcode = Sql.GetData("SELECT Value FROM [AppConfig] where Name = 'NextBarcode' ");
+            DataTable dtBarcode = Sql.GetData("UPDATE [AppConfig] SET Value = Value + 1 OUTPUT INSERTED.Value WHERE Name = 'NextBarcode' ");
 
             string barcode = dtBarcode.Rows[0][0].ToString();
             int barcodeLong = Convert.ToInt32(barcode);
@@ -350,6 +350,7 @@ namespace VeltaRio.BO.XPO
             try
             {
                 this.State = StatusEnum.SELL.ToString();
+                this.Price = price;
                 this.Location = "Biuro";
                 this.Save();
                 uow.CommitChanges();

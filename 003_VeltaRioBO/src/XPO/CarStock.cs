@@ -279,11 +279,12 @@ namespace VeltaRio.BO.XPO
         /// <returns></returns>
         public bool Edit(CarDocument zaswiadczenie, CarEngine silnik, CarBodyType nadwozie, CarGearbox skrzyniaBiegow, CarColor kolor, string kodKoloru, int rokProdukcji, int iloscDrzwi, int przebieg, bool wspomaganie, string klimatyzacja, bool lift, string opis)
         {
-            // Unlike Create, this checks for duplicates by document number, not document Id, and
-            // does not skip removed entries.
+            // Unlike Create, this checks for duplicates by document number, not document Id; like
+            // Create, it skips removed entries.
             var cars = from c in new XPQuery<CarStock>(DevExpress.Xpo.XpoDefault.Session)
                        where c.Name == zaswiadczenie.DocNo
                        && c.Id != this.Id
+                       && c.State != "REM"
                        select c;
 
             if (cars.Any())

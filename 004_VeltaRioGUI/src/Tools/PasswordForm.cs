@@ -21,7 +21,7 @@ namespace VeltaRio.GUI.Tools
             AppUser user = Start.XPOLoginUser;
             if (user == null)
                 lblMessage.Text = "Brak zalogowanego użytkownika";
-            else if (txtOld.Text != (user.Password ?? ""))
+            else if (!user.CheckPassword(txtOld.Text))
                 lblMessage.Text = "Nieprawidłowe stare hasło";
             else if (txtNew.Text.Length == 0 || txtNew.Text.Length > 20)
                 lblMessage.Text = "Nowe hasło musi mieć od 1 do 20 znaków";

@@ -36,18 +36,18 @@ namespace VeltaRio.Modules.AppUserMod
             {
                 f.AddText("Nazwa", user?.Name, 50);
                 f.AddText("Login", user?.Login, 20);
-                f.AddText("Hasło", user?.Password, 20, true);
+                f.AddText("Hasło", null, 20, true);
                 f.AddCheck("Administrator", user != null && user.IsAdmin);
                 for (int i = 0; i < Codes.Length; i++)
                     f.AddCheck(Captions[i], held.Any(p => p.Code == Codes[i]));
                 f.Check = () => f.Str(1).Length == 0 ? "Pole „Login” jest wymagane"
-                    : f.Str(2).Length == 0 ? "Pole „Hasło” jest wymagane"
+                    : user == null && f.Str(2).Length == 0 ? "Pole „Hasło” jest wymagane"
                     : Active<AppUser>().Any(u => u != user && string.Equals(u.Login, f.Str(1), StringComparison.OrdinalIgnoreCase)) ? "Taki login już istnieje" : null;
                 if (f.ShowDialog() != DialogResult.OK) return null;
                 user = user ?? new AppUser();
                 user.Name = f.Str(0);
                 user.Login = f.Str(1);
-                user.Password = f.Str(2);
+                if (f.Str(2).Length > 0) user.Password = f.Str(2);
                 user.IsAdmin = f.Bool(3);
                 user.Save();
                 for (int i = 0; i < Codes.Length; i++)

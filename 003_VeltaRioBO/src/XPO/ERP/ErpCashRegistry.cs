@@ -133,7 +133,7 @@ namespace VeltaRio.BO.XPO.ERP
             ReportSeries = reportSeries;
             NextKPNumber = nextKP;
             NextKWNumber = nextKW;
-            fNextReportNumber = nextBallance;
+            NextReportNumber = nextBallance;
             return true;
         }
 

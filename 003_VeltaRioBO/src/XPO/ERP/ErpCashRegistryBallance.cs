@@ -59,8 +59,8 @@ namespace VeltaRio.BO.XPO.ERP
 
         /// <summary>
         /// Builds the report in the given session but does not save it. The documents it covers are
-        /// read through the default session, and each one is saved at once with its settled flag
-        /// set.
+        /// read through the default session, and each one is marked settled in the given session,
+        /// so the flags are stored when that session stores the report.
         /// </summary>
         public static ErpCashRegistryBallance Create(Session session, ErpCashRegistry erpCashRegistryId)
         {
@@ -91,12 +91,12 @@ namespace VeltaRio.BO.XPO.ERP
 
             // Marking has to come after the totals. Flag 1 keeps these documents out of every
             // later report, because the lists only return documents with flag 0.
-            foreach (ErpCashDocument doc in kpList)
+            foreach (ErpCashDocument doc in kpList.Select(d => session.GetObjectByKey<ErpCashDocument>(d.Id)))
             {
                 doc.IsUsedForCashBallance = 1;
                 doc.Save();
             }
-            foreach (ErpCashDocument doc in kwList)
+            foreach (ErpCashDocument doc in kwList.Select(d => session.GetObjectByKey<ErpCashDocument>(d.Id)))
             {
                 doc.IsUsedForCashBallance = 1;
                 doc.Save();
