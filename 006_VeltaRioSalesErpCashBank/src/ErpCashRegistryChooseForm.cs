@@ -94,8 +94,10 @@ namespace VeltaRio.Sales.ErpCashBank
 
 					a_Ballance.Save();
 					uow.CommitChanges();
-					// Reload after the commit so the object carries the values as stored.
+					// Reload after the commit so the objects carry the values as stored, the register's
+					// copy in the default session with its new report counter.
 					a_Ballance.Reload();
+					a_CashRegistry.Reload();
 				}
 
 				this.DialogResult = DialogResult.OK;
