@@ -67,10 +67,6 @@ namespace VeltaRio.BO
                 da.SelectCommand = command;
                 da.Fill(tableResult);
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 // Runs on both success and failure, so the connection is closed even when the
